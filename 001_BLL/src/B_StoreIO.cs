@@ -3,6 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using Data;
 using Entity;
+using DbType = Data.DbType;
 
 namespace BLL
 {

@@ -154,9 +154,11 @@ namespace Data
         /// </summary>
         public T0 GetBySql<T0>(string sql, List<DbParam> paramList)
         {
-            // This calls itself with the same arguments and recurses without end, ending in a
-            // StackOverflowException.
-            return GetBySql<T0>(sql, paramList);
+            T0 en = default(T0);
+            sqlh.BeginTran();
+            en = sqlh.GetBySql<T0>(sql, paramList);
+            sqlh.Commit();
+            return en;
         }
         /// <summary>
         /// 根据Unqkey映射关键字查询（list）

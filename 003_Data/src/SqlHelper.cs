@@ -31,12 +31,12 @@ namespace Data
             }
         }
 
-        public virtual bool Execute(string sql, DbParam[] param)
+        public virtual bool Execute(string sql, params DbParam[] param)
         {
             return conn.Execute(sql, param);
         }
 
-        public virtual DataSet GetDataSet(string sql, DbParam[] param)
+        public virtual DataSet GetDataSet(string sql, params DbParam[] param)
         {
             return conn.GetDataSet(sql, param);
         }

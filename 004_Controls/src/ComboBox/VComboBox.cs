@@ -3,7 +3,6 @@ using Data;
 
 using Controls;
 
-using Other;
 using System.ComponentModel;
 
 namespace Controls.ComboBox

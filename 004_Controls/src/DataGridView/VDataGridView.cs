@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Data;
 
-using Other;
 using System.ComponentModel;
 
 namespace Controls.DataGridView

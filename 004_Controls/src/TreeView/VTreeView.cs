@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Data;
-using Other;
 using System.Drawing;
 
 namespace Controls.TreeView

@@ -6,8 +6,6 @@ using Entity;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Dalverex;
-using Dalverex.SQL;
 
 namespace AutoBeautyShops.UI.Dinner
 {

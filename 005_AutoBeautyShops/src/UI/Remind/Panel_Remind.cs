@@ -1,4 +1,3 @@
-using AutoBeautyShops.Entity;
 using Controls.TreeView;
 using System;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Controls.DataGridView;
-using Controls.ToolStrip;
 using Utils;
 using Entity;
 using Data;

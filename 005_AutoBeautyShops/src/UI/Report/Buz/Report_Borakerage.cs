@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using AutoBeautyShops.BuzControl;
-using AutoBeautyShops.UI._04Utility;
 using BLL;
-using EFModel;
 using Controls.DataGridView;
 using Controls.Button;
 

@@ -1,5 +1,4 @@
 using AutoBeautyShops.BuzControl;
-using AutoBeautyShops.BuzControl.BuzClass;
 using BLL;
 using Controls.Button;
 using Entity;
