@@ -2,7 +2,6 @@
 // program calls. FormManager and DataValidater do their real work; Encryption and DeEncryption
 // encode and decode nothing.
 using System;
-using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -32,26 +31,18 @@ namespace Utils
                 form.WindowState = FormWindowState.Minimized;
         }
 
-        /// <summary>Called from MouseDown: moves the form with the mouse while the left button is held.</summary>
+        /// <summary>Called from MouseDown: moves the form with the mouse until the left button is let go.</summary>
         public static void DragForm(Form form)
         {
             System.Drawing.Point start = Cursor.Position;
             System.Drawing.Point origin = form.Location;
-            MouseEventHandler move = null;
-            MouseEventHandler up = null;
-            move = delegate
+            while (Control.MouseButtons == MouseButtons.Left)
             {
-                if (Control.MouseButtons != MouseButtons.Left) return;
                 System.Drawing.Point now = Cursor.Position;
                 form.Location = new System.Drawing.Point(origin.X + now.X - start.X, origin.Y + now.Y - start.Y);
-            };
-            up = delegate
-            {
-                form.MouseMove -= move;
-                form.MouseUp -= up;
-            };
-            form.MouseMove += move;
-            form.MouseUp += up;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
     }
 

@@ -428,9 +428,9 @@ namespace AutoBeautyShops.UI
         private void panelTop_DoubleClick(object sender, EventArgs e)
         {
           
-            // isMaxSize decides whether a double-click on the title area restores the window or
-            // maximizes it.
-            if (isMaxSize)
+            // The maximize button's IsMax decides whether a double-click on the title area
+            // restores the window or maximizes it.
+            if (btn_Maxsize1.IsMax)
             {
                 Utils.FormManager.SetFormNormalSize(this);
             }
@@ -438,6 +438,7 @@ namespace AutoBeautyShops.UI
             {
                 Utils.FormManager.SetFormMaxSize(this);
             }
+            btn_Maxsize1.IsMax = !btn_Maxsize1.IsMax;
         }
         /// <summary>
         /// 鼠标按下，准备移动
