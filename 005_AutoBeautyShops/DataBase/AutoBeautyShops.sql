@@ -3,8 +3,691 @@
 -- database file that BaseConn looks for.
 
 -- == Schema (issue 3) ==
+-- One table an entity (002_Entity, and Controls' E_Combo, E_DataGridView, E_DataGridViewCol,
+-- E_Tree), one column a TableCol, typed after the entity's property so that Mono.Data.Sqlite
+-- gives the value back in that type: INT -> int, DECIMAL -> decimal, DATETIME -> DateTime
+-- (stored as text 'yyyy-MM-dd HH:mm:ss'), BOOLEAN -> bool, TEXT -> string. Ids are Guid
+-- strings made by the program; nothing is autoincremented. T_Tree.RootType compares without
+-- case, as Jet does (Frm_Test looks up 'adminpower', the screens 'AdminPower').
+
+CREATE TABLE T_Account (
+  Id TEXT PRIMARY KEY,
+  Name TEXT,
+  BankName TEXT,
+  BankNo TEXT,
+  AddTime DATETIME,
+  Money DECIMAL
+);
+CREATE TABLE T_Admin (
+  Id TEXT PRIMARY KEY,
+  TreeId TEXT,
+  Name TEXT,
+  Pass TEXT,
+  Mobile TEXT,
+  Address TEXT,
+  LoginTimes INT,
+  AddTime DATETIME,
+  ShopId TEXT,
+  IsSysUser TEXT,
+  IsSuperUser TEXT,
+  Remark TEXT
+);
+CREATE TABLE T_AdminPowerMapp (
+  Id TEXT PRIMARY KEY,
+  AdminId TEXT,
+  TreeId TEXT
+);
+CREATE TABLE T_Area (
+  Id TEXT PRIMARY KEY,
+  Name TEXT,
+  ParentId INT
+);
+CREATE TABLE T_Bill (
+  Id TEXT PRIMARY KEY,
+  BillNo TEXT,
+  MemberId TEXT,
+  ProductInOutId TEXT,
+  CarNum TEXT,
+  TreeId TEXT,
+  FavourType TEXT,
+  NeedPay DECIMAL,
+  RealPay DECIMAL,
+  OwedMoney DECIMAL,
+  Mark DECIMAL,
+  MarkUsed DECIMAL,
+  FavorMoney DECIMAL,
+  CarDescr TEXT,
+  CarInTime DATETIME,
+  CarOutTime DATETIME,
+  AddTime DATETIME,
+  PayTime DATETIME,
+  State TEXT,
+  CarInWorker TEXT,
+  KiloMeter TEXT,
+  Fuel TEXT,
+  Brand TEXT,
+  Model TEXT,
+  Engine TEXT,
+  PayType TEXT,
+  Remark TEXT,
+  NextServiceKiloMeter TEXT,
+  NextServiceSuggest TEXT,
+  SaleStore TEXT,
+  ShopId TEXT,
+  AdminId TEXT,
+  CarBrand TEXT,
+  CarModel TEXT,
+  StoreIOId TEXT,
+  CashPay DECIMAL,
+  ValuePay DECIMAL,
+  BankPay DECIMAL,
+  BankAccountId TEXT,
+  MarkPay DECIMAL
+);
+CREATE TABLE T_BillItem (
+  Id TEXT PRIMARY KEY,
+  BillId TEXT,
+  ProductId TEXT,
+  ItemName TEXT,
+  Type TEXT,
+  Price DECIMAL,
+  Discount DECIMAL,
+  Amount DECIMAL,
+  DinnerSaleId TEXT,
+  DinnerSaleItemId TEXT,
+  DinnerId TEXT,
+  IsGift TEXT,
+  IsMarkCharge TEXT,
+  MarkCharge DECIMAL,
+  IsProject TEXT,
+  BorakerageType TEXT,
+  BorakerageNum DECIMAL,
+  Pos TEXT
+);
+CREATE TABLE T_Borakerage (
+  Id TEXT PRIMARY KEY,
+  BillId TEXT,
+  BillItemId TEXT,
+  ProductId TEXT,
+  AdminId TEXT,
+  BroNum DECIMAL
+);
+CREATE TABLE T_Car (
+  Id TEXT PRIMARY KEY,
+  MemberId TEXT,
+  CarNo TEXT,
+  CarBrand TEXT,
+  CarModel TEXT,
+  CarColor TEXT,
+  CarFrameNum TEXT,
+  EngNum TEXT,
+  RunKilo INT,
+  DriverName TEXT,
+  DriverMobile TEXT,
+  Remark TEXT,
+  AgentId INT,
+  AgentDate DATETIME,
+  YearCheckDate DATETIME,
+  BuyCarDate DATETIME,
+  AddTime DATETIME,
+  State TEXT
+);
+CREATE TABLE T_CarBrand (
+  Id TEXT PRIMARY KEY,
+  Brand TEXT,
+  Model TEXT
+);
+CREATE TABLE T_Combo (
+  Id TEXT PRIMARY KEY,
+  BuzType TEXT,
+  DisplayText TEXT,
+  Value1 TEXT,
+  Value2 TEXT,
+  OrderNum INT,
+  IsGlobal TEXT,
+  ShopId TEXT
+);
+CREATE TABLE T_Config (
+  Id TEXT PRIMARY KEY,
+  Name TEXT,
+  ChnName TEXT,
+  Value1 TEXT,
+  Value2 TEXT,
+  Value3 TEXT,
+  Value4 TEXT,
+  Value5 TEXT,
+  ShopId TEXT,
+  IsGlobal TEXT
+);
+CREATE TABLE T_DataGridView (
+  Id TEXT PRIMARY KEY,
+  Name TEXT,
+  BuzType TEXT,
+  ExcelExportTitle TEXT
+);
+CREATE TABLE T_DataGridViewCol (
+  Id TEXT PRIMARY KEY,
+  DgvId TEXT,
+  ColName TEXT,
+  ChnName TEXT,
+  Minsize INT,
+  ColWidth INT,
+  Seq INT,
+  Visible BOOLEAN,
+  Sortble BOOLEAN,
+  IsCustView BOOLEAN,
+  IsCanNull BOOLEAN,
+  DataType TEXT,
+  MinValue INT,
+  MaxValue DECIMAL,
+  IsExcelExport BOOLEAN,
+  IsExcelCount BOOLEAN
+);
+CREATE TABLE T_Dinner (
+  Id TEXT PRIMARY KEY,
+  TreeId TEXT,
+  Name TEXT,
+  Price DECIMAL,
+  EffectType TEXT,
+  EffectTime INT,
+  Mark INT,
+  Remark TEXT,
+  AddTime DATETIME
+);
+CREATE TABLE T_DinnerItem (
+  Id TEXT PRIMARY KEY,
+  DinnerId TEXT,
+  Type TEXT,
+  ObjectId TEXT,
+  Discount DECIMAL,
+  Times INT,
+  TimeLimitArea INT,
+  TimeLimit INT,
+  TimeLimitType TEXT,
+  Descr TEXT,
+  LowestPrice DECIMAL
+);
+CREATE TABLE T_DinnerSale (
+  Id TEXT PRIMARY KEY,
+  MemberId TEXT,
+  DinnerId TEXT,
+  RealPay DECIMAL,
+  NeedPay DECIMAL,
+  FavorMoney DECIMAL,
+  OwedMoney DECIMAL,
+  PayType TEXT,
+  PayMark DECIMAL,
+  IsValuePay TEXT,
+  ShopPayType TEXT,
+  CancelPay DECIMAL,
+  CancelMark DECIMAL,
+  CancelTime DATETIME,
+  State TEXT,
+  AddTime DATETIME,
+  EndTime DATETIME,
+  AdminId TEXT,
+  ShopId TEXT,
+  ValuePay DECIMAL,
+  BankPay DECIMAL,
+  CashPay DECIMAL,
+  BankAccountId TEXT
+);
+CREATE TABLE T_DinnerSaleItem (
+  Id TEXT PRIMARY KEY,
+  MemberId TEXT,
+  DinnerSaleId TEXT,
+  Type TEXT,
+  ObjectId TEXT,
+  Discount DECIMAL,
+  Times INT,
+  TimeLimitArea INT,
+  TimeLimit INT,
+  TimeLimitType TEXT,
+  LowestPrice DECIMAL
+);
+CREATE TABLE T_Fensabex (
+  Id TEXT PRIMARY KEY,
+  FensabexUser TEXT,
+  Pass TEXT
+);
+CREATE TABLE T_Member (
+  Id TEXT PRIMARY KEY,
+  TreeId TEXT,
+  CardId TEXT,
+  CardInsideId TEXT,
+  Name TEXT,
+  State TEXT,
+  ShortName TEXT,
+  Sex TEXT,
+  Mark DECIMAL,
+  ConsumeTime INT,
+  ConsumePrice DECIMAL,
+  BrithDate DATETIME,
+  Qq TEXT,
+  Email TEXT,
+  Fax TEXT,
+  TelNum TEXT,
+  Address TEXT,
+  OwedMoney DECIMAL,
+  AddTime DATETIME,
+  Remark TEXT,
+  HaveValue DECIMAL,
+  Pass TEXT,
+  MemberDis DECIMAL,
+  CarNo TEXT,
+  ShopId TEXT
+);
+CREATE TABLE T_MemberReturnMoney (
+  Id TEXT PRIMARY KEY,
+  MemberId TEXT,
+  ReturnMoney DECIMAL,
+  FavorMoney DECIMAL,
+  AddTime DATETIME,
+  Remark TEXT,
+  ShopId TEXT,
+  AdminId TEXT,
+  PayType TEXT,
+  CashPay DECIMAL,
+  BankPay DECIMAL,
+  BankAccountId TEXT
+);
+CREATE TABLE T_MemberReturnMoneyItem (
+  Id TEXT PRIMARY KEY,
+  ReturnId TEXT,
+  ObjectId TEXT,
+  ReturnMoney DECIMAL
+);
+CREATE TABLE T_MemberValueRecord (
+  Id TEXT PRIMARY KEY,
+  MemberId TEXT,
+  InValue DECIMAL,
+  NeedPay DECIMAL,
+  RealPay DECIMAL,
+  FavorMoney DECIMAL,
+  OwedMoney DECIMAL,
+  AddTime DATETIME,
+  PayType TEXT,
+  AdminId TEXT,
+  ShopId TEXT,
+  CashPay DECIMAL,
+  BankPay DECIMAL,
+  BankAccountId TEXT
+);
+CREATE TABLE T_Money (
+  Id TEXT PRIMARY KEY,
+  TreeId TEXT,
+  Type TEXT,
+  BuzType TEXT,
+  Money DECIMAL,
+  PayType TEXT,
+  AddTime DATETIME,
+  ShopId TEXT,
+  AdminId TEXT,
+  Remark TEXT,
+  ObjectId TEXT,
+  ObjectId2 TEXT,
+  AccountId TEXT
+);
+CREATE TABLE T_No (
+  Id TEXT PRIMARY KEY,
+  Type TEXT,
+  NoStr TEXT,
+  AddTime DATETIME,
+  ShopId TEXT
+);
+CREATE TABLE T_Product (
+  Id TEXT PRIMARY KEY,
+  Name TEXT,
+  Model TEXT,
+  Specification TEXT,
+  TreeId TEXT,
+  ProductNo TEXT,
+  ProductNum TEXT,
+  ShortName TEXT,
+  Unit TEXT,
+  AddTime DATETIME,
+  IsProject TEXT
+);
+CREATE TABLE T_ProductExt (
+  ExtId TEXT PRIMARY KEY,
+  ProductId TEXT,
+  SalePrice DECIMAL,
+  InPrice DECIMAL,
+  BuyMark DECIMAL,
+  BrokerageType TEXT,
+  BrokerageNum DECIMAL,
+  State TEXT,
+  BarCode TEXT,
+  AlertStore DECIMAL,
+  Store DECIMAL,
+  Store1 DECIMAL,
+  Store2 DECIMAL,
+  Store3 DECIMAL,
+  Store4 DECIMAL,
+  ChargeMark DECIMAL,
+  Cycle INT,
+  CycleType TEXT,
+  ProjectPrice DECIMAL,
+  JobNum DECIMAL,
+  ShopId TEXT,
+  ProviderId TEXT
+);
+CREATE TABLE T_Provider (
+  Id TEXT PRIMARY KEY,
+  TreeId TEXT,
+  Name TEXT,
+  Address TEXT,
+  Tel TEXT,
+  Mobile TEXT,
+  OpenBank TEXT,
+  BankCard TEXT,
+  Fax TEXT,
+  Remark TEXT,
+  YuFu DECIMAL,
+  YuShou DECIMAL,
+  Qq TEXT,
+  Email TEXT,
+  Contact TEXT,
+  ShopId TEXT,
+  IsShop TEXT
+);
+CREATE TABLE T_ProviderPay (
+  Id TEXT PRIMARY KEY,
+  Type TEXT,
+  BuzType TEXT,
+  PayNo TEXT,
+  ProviderId TEXT,
+  PayType TEXT,
+  NeedPay DECIMAL,
+  RealPay DECIMAL,
+  FavorMoney DECIMAL,
+  BeforLastValue DECIMAL,
+  AfterLastValue DECIMAL,
+  AddTime DATETIME,
+  Remark TEXT,
+  ShopId TEXT,
+  AdminId TEXT,
+  CashPay DECIMAL,
+  BankPay DECIMAL,
+  BankAccountId TEXT
+);
+CREATE TABLE T_ProviderPayItem (
+  Id TEXT PRIMARY KEY,
+  PayId TEXT,
+  StoreIOId TEXT,
+  StoreNo TEXT,
+  Pay DECIMAL
+);
+CREATE TABLE T_Remind (
+  Id TEXT PRIMARY KEY,
+  Type TEXT,
+  TreeId TEXT,
+  MemberId TEXT,
+  IsCir TEXT,
+  CirType TEXT,
+  CirValue INT,
+  Remind TEXT,
+  AddTime DATETIME,
+  NextRemindTime DATETIME,
+  PrevTime DATETIME,
+  IsSendMsg TEXT,
+  State TEXT,
+  R_Month INT,
+  R_Day INT,
+  R_WeekDay INT,
+  CarNo TEXT
+);
+CREATE TABLE T_Shop (
+  Id TEXT PRIMARY KEY,
+  Name TEXT,
+  Address TEXT,
+  Tel TEXT,
+  IsBaseShop TEXT,
+  BaseShopId TEXT,
+  AddTime DATETIME,
+  Manager TEXT,
+  ManagerMobile TEXT,
+  Fax TEXT,
+  Cerf TEXT,
+  Remark TEXT,
+  PvName TEXT,
+  Prev TEXT,
+  City TEXT
+);
+CREATE TABLE T_StoreIO (
+  Id TEXT PRIMARY KEY,
+  StroeIONo TEXT,
+  Type TEXT,
+  BuzType TEXT,
+  BuzUserId TEXT,
+  ProductKinds DECIMAL,
+  AllPrice DECIMAL,
+  Remark TEXT,
+  StorePos TEXT,
+  StorePosCol TEXT,
+  StorePosColArrv TEXT,
+  NeedPay DECIMAL,
+  RealPay DECIMAL,
+  OwedMoney DECIMAL,
+  FavorMoney DECIMAL,
+  AddTime DATETIME,
+  AdminId TEXT,
+  ShopId TEXT
+);
+CREATE TABLE T_StoreIOItem (
+  Id TEXT PRIMARY KEY,
+  StoreIOId TEXT,
+  ProductId TEXT,
+  Amount DECIMAL,
+  Price DECIMAL,
+  Pos TEXT
+);
+CREATE TABLE T_Tree (
+  Id TEXT PRIMARY KEY,
+  ParentId TEXT,
+  RootType TEXT COLLATE NOCASE,
+  Flag TEXT,
+  Name TEXT
+);
+
 
 -- == First rows (issue 3) ==
+-- The rows the program reads by name. Dates as text 'yyyy-MM-dd HH:mm:ss'.
+
+-- The head shop, the first administrator (name admin, password 123456), the cash account and
+-- the no-supplier row.
+INSERT INTO T_Shop (Id, Name, Address, Tel, IsBaseShop, BaseShopId, AddTime, Manager, ManagerMobile, Fax, Cerf, Remark, PvName, Prev, City) VALUES
+('4031aa89-3a75-4a9e-841c-968347bf7737', '总店', '', '', '是', '', '2014-01-01 00:00:00', '', '', '', '', '', '', '', '');
+INSERT INTO T_Admin (Id, TreeId, Name, Pass, Mobile, Address, LoginTimes, AddTime, ShopId, IsSysUser, IsSuperUser, Remark) VALUES
+('b014e68e-d9a7-4016-a37e-58e17f8faa2e', 'f4564fbd-df01-40bc-af33-5d5c9b757d1a', 'admin', '123456', '', '', 0, '2014-01-01 00:00:00', '4031aa89-3a75-4a9e-841c-968347bf7737', '是', '是', '');
+INSERT INTO T_Account (Id, Name, BankName, BankNo, AddTime, Money) VALUES
+('a886ceec-dd2b-4114-986f-8b78c4278108', '现金', '', '', '2014-01-01 00:00:00', 0);
+INSERT INTO T_Provider (Id, TreeId, Name, Address, Tel, Mobile, OpenBank, BankCard, Fax, Remark, YuFu, YuShou, Qq, Email, Contact, ShopId, IsShop) VALUES
+('4eeec596-79f8-4139-9d1c-378d78aecbc9', '187bd83a-0b19-4387-8d43-78f36f9f99b4', '无供应商', '', '', '', '', '', '', '', 0, 0, '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否');
+
+-- Tree roots: VTreeView and the BLL find a root by RootType; ordinary nodes have RootType ''.
+INSERT INTO T_Tree (Id, ParentId, RootType, Flag, Name) VALUES
+('9d53917a-163c-4bcf-965d-67dbbc835100', '0', 'Money', '1', '收支项目'),
+('bc6a202e-32d0-445b-8c57-5e9d0310bace', '0', 'AdminPower', '1', '权限'),
+('f4564fbd-df01-40bc-af33-5d5c9b757d1a', '0', 'AdminTree', '1', '员工'),
+('18e2c853-54b4-4946-8964-32d52a148c25', '0', 'MemberTree', '1', '客户分类'),
+('187bd83a-0b19-4387-8d43-78f36f9f99b4', '0', 'ProviderTree', '1', '供应商分类'),
+('f2db579a-66a7-4100-9dc8-1edc01c083c3', '0', 'ProductTree', '1', '商品分类'),
+('d5c97eb6-91a6-4722-a378-aa2420f5a40f', '0', 'ProjectTree', '1', '服务项目分类'),
+('26481a76-c435-41c1-a42b-b28330f7bc14', '0', 'DinnerTree', '1', '套餐分类'),
+('31e332a1-4e43-4535-bfef-717e895a0296', '0', 'RemindTree', '1', '提醒分类');
+
+-- Income and expense kinds the BLL books money under (B_Bill, B_MemberValueRecord,
+-- B_MemberReturnMoney, B_DinnerSale, B_ProviderPay), under the Money root.
+INSERT INTO T_Tree (Id, ParentId, RootType, Flag, Name) VALUES
+('9262cf87-a902-45a1-a9d8-4bc90577e6bb', '9d53917a-163c-4bcf-965d-67dbbc835100', 'khkd', '1', '客户开单'),
+('67366b93-91a2-4019-9496-6bbea2b6b2a0', '9d53917a-163c-4bcf-965d-67dbbc835100', 'khttc', '1', '客户退套餐'),
+('ead0bb58-08c7-4b44-a9b6-27d073a3e10f', '9d53917a-163c-4bcf-965d-67dbbc835100', 'fk', '1', '付款'),
+('0cec3176-b719-4d54-81cd-8509ca3c29c5', '9d53917a-163c-4bcf-965d-67dbbc835100', 'yfk', '1', '预付款'),
+('b9bb259f-d3e3-4a36-a754-f1e40a948d35', '9d53917a-163c-4bcf-965d-67dbbc835100', 'yfktk', '1', '预付款退款'),
+('3de5f2f9-268d-42ed-94f2-0c4795444b60', '9d53917a-163c-4bcf-965d-67dbbc835100', 'sk', '1', '收款'),
+('0ce9e52c-05d0-454d-b033-bb02e5e4d4b1', '9d53917a-163c-4bcf-965d-67dbbc835100', 'ysk', '1', '预收款'),
+('5fde79c1-0fb0-4c88-8fe4-377cf7681b1c', '9d53917a-163c-4bcf-965d-67dbbc835100', 'ysktk', '1', '预收款退款');
+
+-- Every permission of SysPowerManager: the Id is the constant's value, the Name its name. The
+-- sections hang under the AdminPower root, each permission under its section.
+INSERT INTO T_Tree (Id, ParentId, RootType, Flag, Name) VALUES
+('0afb42e6-0976-4b1a-9b26-edea2d211c10','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','报表'),
+('12d5acae-279c-4aef-8e6b-6bab6a6e7a8d','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','员工'),
+('2a983208-e6cf-4c1e-affe-d962d2203645','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','服务'),
+('41797bcd-9c14-4b28-a8a4-54d54f069212','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','客户'),
+('43b7eabf-73cf-4d7f-ab90-07f44fba1e0e','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','客户套餐'),
+('5121cfac-02d0-4148-aa1b-a34008d992ee','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','供应商'),
+('98e8778b-decb-425c-b8b7-dc9f2958e16d','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','商品'),
+('b1de7c79-38e3-432a-9e51-ef15811ff19e','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','开单'),
+('f5f1734b-bf02-43dd-9ca1-d18ed5330b1d','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','设置'),
+('d0479091-ec29-4d00-919e-76a9621e2242','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','短信功能'),
+('3067ff12-84d5-450b-a680-6c7ad91babd2','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','收支'),
+('6734d72e-914c-4026-bbc0-6d78ff3a83a0','bc6a202e-32d0-445b-8c57-5e9d0310bace','','1','查看单据明细'),
+('ca1dd9a3-c838-413c-a633-a5403b7bf920','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','查看报表'),
+('d0600bc4-61fb-4136-894a-680feccd950d','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','开单统计'),
+('35aaa2b5-7bcb-442d-9a91-76a8a83789fe','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','套餐办理统计'),
+('c8418998-095d-4d2a-a366-0cfb3c6ffb7c','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','套餐退办统计'),
+('5e309ac9-64a1-4a7a-b181-c0eb3b5f5018','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','充值统计'),
+('0388aaf2-dec5-46fd-b763-28e145932ecc','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','商品_项目销售统计'),
+('70340f5b-6e51-4b15-aa3d-8719bcf1b503','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','套餐剩余计次项统计'),
+('66c923b3-e4e2-4824-91d3-f05be24454cb','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','人员提成统计'),
+('a0c2be78-3a6f-4c25-8e44-880db501f9d8','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','客户欠款_还款统计'),
+('9512d14c-5ac2-40db-b2b6-677750a27d0c','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','积分排行'),
+('e9800792-ebf0-41da-96b8-b3db5d052728','0afb42e6-0976-4b1a-9b26-edea2d211c10','','1','消费排行'),
+('3d41ed22-af41-4471-842a-9279819059ba','12d5acae-279c-4aef-8e6b-6bab6a6e7a8d','','1','查看员工信息'),
+('58cd846f-923b-402b-be06-a766a3ed15bb','12d5acae-279c-4aef-8e6b-6bab6a6e7a8d','','1','添加员工'),
+('5447a8db-0c42-4202-a72c-602a4be080fe','12d5acae-279c-4aef-8e6b-6bab6a6e7a8d','','1','修改员工信息'),
+('7a1ed638-d027-4b36-8109-730b08f344a9','12d5acae-279c-4aef-8e6b-6bab6a6e7a8d','','1','删除员工'),
+('22c66c50-3120-49b4-8331-89bbe185b88e','12d5acae-279c-4aef-8e6b-6bab6a6e7a8d','','1','员工角色管理'),
+('1e23b1ac-44c0-4aca-a6d5-a93d6bc9e44e','2a983208-e6cf-4c1e-affe-d962d2203645','','1','查看服务信息'),
+('f730258e-489e-4eaa-8fd4-d7fc0c8d291c','2a983208-e6cf-4c1e-affe-d962d2203645','','1','添加服务项目'),
+('685a56a6-fea6-4ac6-baa9-de8544907a7d','2a983208-e6cf-4c1e-affe-d962d2203645','','1','修改服务项目'),
+('24d4c7e3-2b64-4942-95d9-5c1a849a6dfd','2a983208-e6cf-4c1e-affe-d962d2203645','','1','删除服务项目'),
+('58352caf-5a1a-4755-8aae-899d87675994','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','查看客户列表信息'),
+('9d02436f-adc5-47e7-8c11-3e8935ffb753','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','添加客户'),
+('f6366df9-a5f9-4567-8eef-bf92a7991061','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','修改客户信息'),
+('d7d6a2d1-d61f-48d3-9b7b-5ecab8129c63','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','查看客户详细'),
+('3f564d71-a69c-4e67-9097-9b94e19b1c03','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','磁卡绑定'),
+('ea2213ab-5a5e-4eac-9bfb-5446d56c9db8','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','办理套餐'),
+('e87416bb-7545-4f89-b098-8f0e0a53aa89','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','充值'),
+('2c0ebdca-ee14-4381-afef-791028e8112a','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','还款'),
+('1a3e6e8a-2809-4c02-aacb-06704894ecfb','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','添加客户提醒'),
+('e168335f-2d96-490f-85b9-39e73f405aef','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','挂失_恢复'),
+('8f860c57-72bc-4479-a1a4-53adeff3124f','41797bcd-9c14-4b28-a8a4-54d54f069212','','1','客户分类管理'),
+('c1b3e41e-fb84-4360-97ac-a9a51ad06950','43b7eabf-73cf-4d7f-ab90-07f44fba1e0e','','1','查看套餐信息'),
+('2431c7fc-42c6-40f6-b8f0-6210e8246e64','43b7eabf-73cf-4d7f-ab90-07f44fba1e0e','','1','添加套餐'),
+('d4a8b5c7-6e80-42f9-b537-d9b7a72610d5','43b7eabf-73cf-4d7f-ab90-07f44fba1e0e','','1','修改套餐信息'),
+('737b34b8-0540-4d44-96b6-59dca4fd4c55','43b7eabf-73cf-4d7f-ab90-07f44fba1e0e','','1','删除套餐信息'),
+('7d42e3b3-ae95-4378-947e-afd62332d302','43b7eabf-73cf-4d7f-ab90-07f44fba1e0e','','1','套餐分类管理'),
+('ee485cf0-921e-4852-831d-cc2a94417573','5121cfac-02d0-4148-aa1b-a34008d992ee','','1','查看供应商信息'),
+('8d3fc02f-e903-46ed-a439-154a27d8ddcf','5121cfac-02d0-4148-aa1b-a34008d992ee','','1','添加供应商'),
+('e504e8a8-e01e-4740-8861-9b785737aa92','5121cfac-02d0-4148-aa1b-a34008d992ee','','1','修改供应商信息'),
+('486ea277-bf26-42f3-b209-9d65931cc12a','5121cfac-02d0-4148-aa1b-a34008d992ee','','1','删除供应商'),
+('8c047fa0-0a8f-407c-95ac-69b56e1bc902','5121cfac-02d0-4148-aa1b-a34008d992ee','','1','供应商分类管理'),
+('cb7ef77d-17df-438f-b3aa-ac1a2b1091eb','98e8778b-decb-425c-b8b7-dc9f2958e16d','','1','查看商品信息'),
+('1b4cc162-cfa6-4eb6-8d38-c827761f8927','98e8778b-decb-425c-b8b7-dc9f2958e16d','','1','添加商品'),
+('fa365cc9-32d4-4837-8dcc-a7361b21a2d5','98e8778b-decb-425c-b8b7-dc9f2958e16d','','1','修改商品信息'),
+('dceab901-9720-437d-b055-f0684959c17d','98e8778b-decb-425c-b8b7-dc9f2958e16d','','1','删除商品'),
+('5796fbce-485c-4e5e-8cdc-b86d0a8b083c','98e8778b-decb-425c-b8b7-dc9f2958e16d','','1','商品分类管理'),
+('18c44635-1b6c-40f8-ad59-36095eb67c5f','b1de7c79-38e3-432a-9e51-ef15811ff19e','','1','查看开单信息'),
+('97c32f32-a448-4111-808b-27eb565039b8','b1de7c79-38e3-432a-9e51-ef15811ff19e','','1','开单可修改商品_项目折扣'),
+('c0a3e7b7-81a5-4d24-ae34-11382552ef74','b1de7c79-38e3-432a-9e51-ef15811ff19e','','1','开单可修改商品_项目单价'),
+('9c1c23fc-b92a-4251-8808-43403b328bda','b1de7c79-38e3-432a-9e51-ef15811ff19e','','1','撤销单据'),
+('bf5cf848-2ac9-4d0a-9283-c6ef14e35427','b1de7c79-38e3-432a-9e51-ef15811ff19e','','1','单据打印'),
+('82e2f66c-6e27-49b0-a410-5818bfcf2b1a','b1de7c79-38e3-432a-9e51-ef15811ff19e','','1','单据分类管理'),
+('602cc745-6693-4822-aaed-4d2d74148be0','f5f1734b-bf02-43dd-9ca1-d18ed5330b1d','','1','查看设置'),
+('fc096140-298c-4fc4-9e6d-65019bffd351','f5f1734b-bf02-43dd-9ca1-d18ed5330b1d','','1','连锁规则设置'),
+('654318f5-0fbe-4583-a2b4-58f241b05936','f5f1734b-bf02-43dd-9ca1-d18ed5330b1d','','1','数据导入'),
+('8351f079-b7de-4231-bbeb-adf51aba551c','f5f1734b-bf02-43dd-9ca1-d18ed5330b1d','','1','店面管理'),
+('4d8da144-e490-4f0e-b863-b95a289e5688','f5f1734b-bf02-43dd-9ca1-d18ed5330b1d','','1','积分规则设置'),
+('392e47ed-eac1-4a11-af02-5d03a43bd420','f5f1734b-bf02-43dd-9ca1-d18ed5330b1d','','1','打印设置'),
+('f62b4e12-e79a-4449-9f22-c7d97414fa17','f5f1734b-bf02-43dd-9ca1-d18ed5330b1d','','1','软件升级'),
+('76b3b4aa-b98b-4724-989b-69ccdcfda2f2','3067ff12-84d5-450b-a680-6c7ad91babd2','','1','查看收支'),
+('1ec1dedd-ea02-4b0b-b798-a59ca121bd41','3067ff12-84d5-450b-a680-6c7ad91babd2','','1','添加收支'),
+('61fed4a8-cba9-4a5b-a74c-c184eedc18ed','3067ff12-84d5-450b-a680-6c7ad91babd2','','1','修改收支'),
+('d2476135-4e05-4e13-a0e4-c7c7610bb3e2','3067ff12-84d5-450b-a680-6c7ad91babd2','','1','删除收支');
+
+-- The first administrator holds the AdminPower root and every node under it.
+INSERT INTO T_AdminPowerMapp (Id, AdminId, TreeId)
+SELECT 'admin-' || Id, 'b014e68e-d9a7-4016-a37e-58e17f8faa2e', Id FROM T_Tree
+WHERE Id = 'bc6a202e-32d0-445b-8c57-5e9d0310bace'
+   OR ParentId = 'bc6a202e-32d0-445b-8c57-5e9d0310bace'
+   OR ParentId IN (SELECT Id FROM T_Tree WHERE ParentId = 'bc6a202e-32d0-445b-8c57-5e9d0310bace');
+
+-- Settings. Global rows (IsGlobal '是', no ShopId): points rules and the supplier list scope.
+INSERT INTO T_Config (Id, Name, ChnName, Value1, Value2, Value3, Value4, Value5, ShopId, IsGlobal) VALUES
+('cfg-ConsumeToMark', 'ConsumeToMark', '消费转积分', '是', '1', '', '', '', NULL, '是'),
+('cfg-ConsumeDinnerToMark', 'ConsumeDinnerToMark', '办理套餐送积分', '是', '', '', '', '', NULL, '是'),
+('cfg-HaveDinnerMemberConsumeToMark', 'HaveDinnerMemberConsumeToMark', '办理过套餐的客户才消费转积分', '否', '', '', '', '', NULL, '是'),
+('cfg-HaveCardToMark', 'HaveCardToMark', '有会员卡的客户才消费转积分', '否', '', '', '', '', NULL, '是'),
+('cfg-HaveMarkToCash', 'HaveMarkToCash', '积分抵现金', '是', '', '', '', '', NULL, '是'),
+('cfg-MarkToCash', 'MarkToCash', '积分抵现金比例', '1', '', '', '', '', NULL, '是'),
+('cfg-IsMainProviderDescr', 'IsMainProviderDescr', '总店统一管理供应商', '是', '', '', '', '', NULL, '是');
+
+-- Per-shop rows (IsGlobal '否'), here for the head shop; Frm_AddShop copies them to a new shop.
+INSERT INTO T_Config (Id, Name, ChnName, Value1, Value2, Value3, Value4, Value5, ShopId, IsGlobal) VALUES
+('cfg-StoreLowAlert', 'StoreLowAlert', '库存报警', '是', '', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否'),
+('cfg-StoreLowAllowOut', 'StoreLowAllowOut', '库存不足时允许出库', '是', '', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否'),
+('cfg-DefaultBillPayType', 'DefaultBillPayType', '默认结算方式', '现金', '', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否'),
+('cfg-BillPrinterProductId', 'BillPrinterProductId', '单据打印商品编号', '否', '', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否'),
+('cfg-BillPrinterType', 'BillPrinterType', '单据打印方式', 'San', '', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否'),
+('cfg-TicketHeader', 'TicketHeader', '小票抬头', '欢迎光临', '', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否'),
+('cfg-TicketFooter', 'TicketFooter', '小票页脚', '谢谢惠顾', '欢迎再次光临', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否'),
+('cfg-TicketShowMark', 'TicketShowMark', '小票显示积分', '是', '', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否'),
+('cfg-TicketBlank', 'TicketBlank', '小票底部空行', '0', '', '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否');
+
+-- Lists (T_Combo): DisplayText is shown, Value1 is what the program stores and tests.
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
+('cmb-CustPayType-1', 'CustPayType', '现金', '现金', '', 1, '是', NULL),
+('cmb-CustPayType-2', 'CustPayType', '银行卡', '银行卡', '', 2, '是', NULL),
+('cmb-CustPayType-3', 'CustPayType', '充值卡', '充值卡', '', 3, '是', NULL),
+('cmb-CustPayType-4', 'CustPayType', '积分兑换', '积分兑换', '', 4, '是', NULL),
+('cmb-RemindType-1', 'RemindType', '每年', '每年', '', 1, '是', NULL),
+('cmb-RemindType-2', 'RemindType', '每月', '每月', '', 2, '是', NULL),
+('cmb-RemindType-3', 'RemindType', '每周', '每周', '', 3, '是', NULL),
+('cmb-RemindState-1', 'RemindState', '未联系', '未联系', '', 1, '是', NULL),
+('cmb-RemindState-2', 'RemindState', '已联系', '已联系', '', 2, '是', NULL),
+('cmb-WeekDay-1', 'WeekDay', '星期一', '1', '', 1, '是', NULL),
+('cmb-WeekDay-2', 'WeekDay', '星期二', '2', '', 2, '是', NULL),
+('cmb-WeekDay-3', 'WeekDay', '星期三', '3', '', 3, '是', NULL),
+('cmb-WeekDay-4', 'WeekDay', '星期四', '4', '', 4, '是', NULL),
+('cmb-WeekDay-5', 'WeekDay', '星期五', '5', '', 5, '是', NULL),
+('cmb-WeekDay-6', 'WeekDay', '星期六', '6', '', 6, '是', NULL),
+('cmb-WeekDay-7', 'WeekDay', '星期日', '7', '', 7, '是', NULL),
+('cmb-ProjectDinnerItemType-1', 'ProjectDinnerItemType', '计次', '计次', '', 1, '是', NULL),
+('cmb-ProjectDinnerItemType-2', 'ProjectDinnerItemType', '折扣', '折扣', '', 2, '是', NULL),
+('cmb-ProjectDinnerItemType-3', 'ProjectDinnerItemType', '免费', '免费', '', 3, '是', NULL),
+('cmb-ProjectDinnerItemType-4', 'ProjectDinnerItemType', '定价', '定价', '', 4, '是', NULL),
+('cmb-ProductDinnerItemType-1', 'ProductDinnerItemType', '折扣', '折扣', '', 1, '是', NULL),
+('cmb-ProductDinnerItemType-2', 'ProductDinnerItemType', '免费', '免费', '', 2, '是', NULL),
+('cmb-ProductDinnerItemType-3', 'ProductDinnerItemType', '定价', '定价', '', 3, '是', NULL),
+('cmb-DinnerItemLimitType-1', 'DinnerItemLimitType', '无限制', '无限制', '', 1, '是', NULL),
+('cmb-DinnerItemLimitType-2', 'DinnerItemLimitType', '每天', '每天', '', 2, '是', NULL),
+('cmb-DinnerItemLimitType-3', 'DinnerItemLimitType', '每周', '每周', '', 3, '是', NULL),
+('cmb-DinnerItemLimitType-4', 'DinnerItemLimitType', '每月', '每月', '', 4, '是', NULL),
+('cmb-DinnerItemLimitType-5', 'DinnerItemLimitType', '每年', '每年', '', 5, '是', NULL);
+
+-- Warehouses of the head shop: Value1 names the T_ProductExt column that holds their stock.
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
+('cmb-Pos-1', 'Pos', '仓库1', 'Store1', '', 1, '否', '4031aa89-3a75-4a9e-841c-968347bf7737'),
+('cmb-Pos-2', 'Pos', '仓库2', 'Store2', '', 2, '否', '4031aa89-3a75-4a9e-841c-968347bf7737'),
+('cmb-Pos-3', 'Pos', '仓库3', 'Store3', '', 3, '否', '4031aa89-3a75-4a9e-841c-968347bf7737'),
+('cmb-Pos-4', 'Pos', '仓库4', 'Store4', '', 4, '否', '4031aa89-3a75-4a9e-841c-968347bf7737');
+
+-- Provinces (ParentId 0) and, under Guangdong, two cities (ParentId = the province's Id).
+INSERT INTO T_Area (Id, Name, ParentId) VALUES
+('11', '北京市', 0), ('12', '天津市', 0), ('13', '河北省', 0), ('14', '山西省', 0),
+('15', '内蒙古自治区', 0), ('21', '辽宁省', 0), ('22', '吉林省', 0), ('23', '黑龙江省', 0),
+('31', '上海市', 0), ('32', '江苏省', 0), ('33', '浙江省', 0), ('34', '安徽省', 0),
+('35', '福建省', 0), ('36', '江西省', 0), ('37', '山东省', 0), ('41', '河南省', 0),
+('42', '湖北省', 0), ('43', '湖南省', 0), ('44', '广东省', 0), ('45', '广西壮族自治区', 0),
+('46', '海南省', 0), ('50', '重庆市', 0), ('51', '四川省', 0), ('52', '贵州省', 0),
+('53', '云南省', 0), ('54', '西藏自治区', 0), ('61', '陕西省', 0), ('62', '甘肃省', 0),
+('63', '青海省', 0), ('64', '宁夏回族自治区', 0), ('65', '新疆维吾尔自治区', 0),
+('71', '台湾省', 0), ('81', '香港特别行政区', 0), ('82', '澳门特别行政区', 0),
+('4401', '广州市', 44), ('4403', '深圳市', 44);
+
 
 -- == Customers and reminders (issue 5) ==
 
