@@ -273,7 +273,7 @@ namespace BLL
             {
                 sqlh.BeginTran();
                 sqlh.Execute("Update [T_DinnerSale] Set EndTime = @EndTime Where Id = @Id ",
-            new DbParam("Id", DbType.String, 200, dinnerSaleId), new DbParam("EndTime", DbType.DateTime, 16,endTime));
+            new DbParam("EndTime", DbType.DateTime, 16,endTime), new DbParam("Id", DbType.String, 200, dinnerSaleId));
         
                 sqlh.Commit();
             }

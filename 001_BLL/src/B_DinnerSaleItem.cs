@@ -23,8 +23,8 @@ namespace BLL
             string sql = "select b.* from [T_DinnerSale] a,[T_DinnerSaleItem] b where a.Id = b.DinnerSaleId And a.EndTime >= @EndTime And b.ObjectId = @ProductId And a.MemberId = @MemberId Order by AddTime Asc";
             List<DbParam> param = new List<DbParam>();
             param.Add(new DbParam("EndTime", DbType.DateTime, 32, DateTime.Now));
-            param.Add(new DbParam("MemberId", DbType.String, 200, memberId));
             param.Add(new DbParam("ProductId", DbType.String, 200, productId));
+            param.Add(new DbParam("MemberId", DbType.String, 200, memberId));
             List<E_DinnerSaleItem> e_DinnerSaleItem = this.sqlh.GetListBySql<E_DinnerSaleItem>(sql, param);
             this.sqlh.Commit();
             return e_DinnerSaleItem;

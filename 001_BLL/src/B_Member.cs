@@ -188,6 +188,7 @@ namespace BLL
                 sqlh.Commit();
                 return false;
             }
+            sqlh.Commit();
             return true;
         }
 

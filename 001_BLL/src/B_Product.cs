@@ -163,6 +163,7 @@ namespace BLL
                 sqlh.Commit();
                 return false;
             }
+            sqlh.Commit();
             return true;
         }
 
