@@ -437,9 +437,7 @@ namespace BLL
                         storeIOItem.Amount = item.Amount;
                         storeIOItem.Pos = item.Pos;
 
-                        // The total adds unit Price only, not Price times Amount, e.g. two items
-                        // of 5.00 with Amount 3 each give 10.00.
-                        storePrice = storePrice + item.Price;
+                        storePrice = storePrice + item.Price * item.Amount;
 
                         e_StoreIOItemList.Add(storeIOItem);
                     }
@@ -459,6 +457,7 @@ namespace BLL
                     foreach (E_StoreIOItem item in e_StoreIOItemList)
                     {
                         sqlh.Add(item);
+                        AddStore(item, e_Bill.ShopId, -item.Amount);
                     }
                 }
 
@@ -499,7 +498,8 @@ namespace BLL
                 #endregion
 
                 // The bill is saved last so it carries PayType, Mark and StoreIOId filled in
-                // above.
+                // above, and the state CancelBill looks for.
+                e_Bill.State = "已结算";
                 sqlh.Update(e_Bill);
 
                 sqlh.Commit();
@@ -590,6 +590,12 @@ namespace BLL
                     }
 
                     #endregion
+
+                    // 还原库存
+                    foreach (E_StoreIOItem item in sqlh.GetListByUnq<E_StoreIOItem>("StoreIOId", new DbParam("StoreIOId", DbType.AnsiString, 200, e_Bill.StoreIOId)))
+                    {
+                        AddStore(item, e_Bill.ShopId, item.Amount);
+                    }
                 }
 
                 #region --删除本体及相关数据
@@ -615,5 +621,17 @@ namespace BLL
         }
 
         #endregion
+
+        /// <summary>
+        /// 按出库行的库位加减库存（amount 为负即出库），库位列与总库存同步，同 B_StoreIO。
+        /// </summary>
+        private void AddStore(E_StoreIOItem item, string shopId, decimal amount)
+        {
+            string pos = "[" + (item.Pos ?? "").Replace("]", "]]") + "]";
+            sqlh.Execute("Update [T_ProductExt] Set " + pos + " = " + pos + " + @Amount,Store = Store + @Amount Where ProductId = @ProductId And ShopId = @ShopId ",
+                new DbParam("Amount", DbType.Decimal, 16, amount),
+                new DbParam("ProductId", DbType.String, 200, item.ProductId),
+                new DbParam("ShopId", DbType.String, 200, shopId));
+        }
     }
 }
