@@ -22,6 +22,7 @@ namespace AutoBeautyShops.UI.Bill
         }
 
         BLL.B_Member b_Member = new BLL.B_Member();
+        BLL.B_Bill b_Bill = new BLL.B_Bill();
         private void DataQuery()
         {
             // Uses whatever SearchKey holds when the query runs, so it must be set before Query();
@@ -121,7 +122,21 @@ namespace AutoBeautyShops.UI.Bill
         //开单
         private void btn_AddBill_Click(object sender, EventArgs e)
         {
-           
+            if (bC_DateGridView1.Dgv.SelectedRows.Count > 0)
+            {
+                string memberId = bC_DateGridView1.Dgv.SelectedRows[0].Cells["Id"].Value.ToString();
+                if (b_Bill.IsMemberHaveNoPayBill(memberId, Frm_Main.CurrentShop.Id)
+                    && MessageBox.Show("该客户还有未结算的单据，是否继续开新单？", "询问", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                {
+                    return;
+                }
+                Frm_AddBill f = new Frm_AddBill();
+                f.MemberId = memberId;
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    MessageBox.Show("开单成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
         }
 
 
