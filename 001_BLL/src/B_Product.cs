@@ -54,6 +54,7 @@ namespace BLL
                 sqlh.Add(e_Product);
                 //扩展信息
                 e_ProductExt.ShopId = shopId;
+                e_ProductExt.ExtId = Guid.NewGuid().ToString();
                 sqlh.Add(e_ProductExt);
                 sqlh.Commit();
             }

@@ -55,7 +55,7 @@ namespace BLL
                     e_BankMoney.Id = Guid.NewGuid().ToString();
                     e_BankMoney.Money = e_ProviderPay.BankPay;
                     e_BankMoney.AccountId = e_ProviderPay.BankAccountId;
-                    e_BankMoney.PayType = e_ProviderPay.PayType;
+                    e_BankMoney.PayType = e_CashMoney != null ? e_CashMoney.PayType : e_ProviderPay.PayType;
                     e_BankMoney.AddTime = e_ProviderPay.AddTime;
                     e_BankMoney.AdminId = e_ProviderPay.AdminId;
                     e_BankMoney.ShopId = e_ProviderPay.ShopId;

@@ -40,7 +40,7 @@ namespace AutoBeautyShops.UI.Product
         void DataQuery()
         {
             string groupId = bC_Tree1.Tree.GetNodeUnderIds((TreeNodeExt)bC_Tree1.Tree.SelectedNode);
-            string providerId = this.cob_Provider.SelectedValue == null ? null : this.cob_Provider.SelectedValue.ToString();
+            string providerId = this.cob_Provider.SelectedValue == null ? "null" : this.cob_Provider.SelectedValue.ToString();
             //判断是否选择了供应商
             //在此获得供应商对应的商品
             string text = vTextBox1.Text == vTextBox1.Note ? "" : vTextBox1.Text;
@@ -150,7 +150,7 @@ namespace AutoBeautyShops.UI.Product
                     MessageBox.Show("该商品已经被销售或者作为套餐优惠，不能删除", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                if (MessageBox.Show(UIInfo.Default.DelProjectQues, UIInfo.Default.MessageBoxQuesTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (MessageBox.Show(UIInfo.Default.DelProductQues, UIInfo.Default.MessageBoxQuesTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     b_Product.DelProduct(id);
                     bC_DateGridView1.Dgv.Query();
