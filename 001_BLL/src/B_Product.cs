@@ -164,6 +164,7 @@ namespace BLL
                 sqlh.Commit();
                 return false;
             }
+            sqlh.Commit();
             return true;
         }
 
