@@ -15,6 +15,41 @@
 -- == Suppliers (issue 8) ==
 
 -- == Packages (issue 9) ==
+-- Grid layouts of the package screens: T_DataGridView by BuzType, its columns in T_DataGridViewCol.
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerList', '套餐列表', 'DinnerList', '套餐列表');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Name', 'dgv-DinnerList', 'Name', '套餐名称', 150, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-TreeName', 'dgv-DinnerList', 'TreeName', '套餐分类', 100, 2, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Price', 'dgv-DinnerList', 'Price', '套餐价格', 80, 3, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-EffectTime', 'dgv-DinnerList', 'EffectTime', '有效期', 60, 4, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-EffectType', 'dgv-DinnerList', 'EffectType', '期限单位', 60, 5, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Mark', 'dgv-DinnerList', 'Mark', '办理积分', 70, 6, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Remark', 'dgv-DinnerList', 'Remark', '备注', 200, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-AddTime', 'dgv-DinnerList', 'AddTime', '添加时间', 130, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerItemList', '套餐优惠明细', 'DinnerItemList', '套餐优惠明细');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Type', 'dgv-DinnerItemList', 'Type', '优惠方式', 80, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Descr', 'dgv-DinnerItemList', 'Descr', '优惠说明', 300, 2, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Times', 'dgv-DinnerItemList', 'Times', '次数', 50, 3, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Discount', 'dgv-DinnerItemList', 'Discount', '折扣率', 60, 4, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-LowestPrice', 'dgv-DinnerItemList', 'LowestPrice', '定价', 60, 5, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-TimeLimitType', 'dgv-DinnerItemList', 'TimeLimitType', '限制周期', 70, 6, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-TimeLimit', 'dgv-DinnerItemList', 'TimeLimit', '限制次数', 70, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProjectSelectList', '服务项目选择', 'DinnerProjectSelectList', '服务项目选择');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProjectSelectList-ProjectName', 'dgv-DinnerProjectSelectList', 'ProjectName', '项目、服务名称', 220, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProductSelectList', '商品选择', 'DinnerProductSelectList', '商品选择');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProductSelectList-ProductName', 'dgv-DinnerProductSelectList', 'ProductName', '商品名称', 260, 1, 1, 1, 1, 1);
+-- Combo rows read only by the package dialogs (item types and limit periods).
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProjectDinnerItemType-1', 'ProjectDinnerItemType', '计次', '计次', 1, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProjectDinnerItemType-2', 'ProjectDinnerItemType', '折扣', '折扣', 2, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProjectDinnerItemType-3', 'ProjectDinnerItemType', '免费', '免费', 3, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProjectDinnerItemType-4', 'ProjectDinnerItemType', '定价', '定价', 4, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProductDinnerItemType-1', 'ProductDinnerItemType', '折扣', '折扣', 1, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProductDinnerItemType-2', 'ProductDinnerItemType', '免费', '免费', 2, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProductDinnerItemType-3', 'ProductDinnerItemType', '定价', '定价', 3, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-1', 'DinnerItemLimitType', '无限制', '无限制', 1, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-2', 'DinnerItemLimitType', '每天', '每天', 2, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-3', 'DinnerItemLimitType', '每周', '每周', 3, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-4', 'DinnerItemLimitType', '每月', '每月', 4, '是');
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-5', 'DinnerItemLimitType', '每年', '每年', 5, '是');
 
 -- == Staff, shops, settings, import (issue 10) ==
 

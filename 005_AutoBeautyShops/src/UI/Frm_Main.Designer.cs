@@ -31,6 +31,7 @@ namespace AutoBeautyShops.UI
             this.btn_Config = new System.Windows.Forms.PictureBox();
             this.btn_Money = new System.Windows.Forms.PictureBox();
             this.btn_Admin = new System.Windows.Forms.PictureBox();
+            this.btn_Dinner = new System.Windows.Forms.Label();
             this.btn_Provider = new System.Windows.Forms.PictureBox();
             this.btn_Product = new System.Windows.Forms.PictureBox();
             this.btn_Project = new System.Windows.Forms.PictureBox();
@@ -143,6 +144,7 @@ namespace AutoBeautyShops.UI
             this.panel3.Controls.Add(this.btn_Config);
             this.panel3.Controls.Add(this.btn_Money);
             this.panel3.Controls.Add(this.btn_Admin);
+            this.panel3.Controls.Add(this.btn_Dinner);
             this.panel3.Controls.Add(this.btn_Provider);
             this.panel3.Controls.Add(this.btn_Product);
             this.panel3.Controls.Add(this.btn_Project);
@@ -151,7 +153,7 @@ namespace AutoBeautyShops.UI
             this.panel3.Controls.Add(this.btn_Home);
             this.panel3.Location = new System.Drawing.Point(17, 26);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(680, 70);
+            this.panel3.Size = new System.Drawing.Size(740, 70);
             this.panel3.TabIndex = 8;
             // 
             // btn_Message
@@ -224,6 +226,18 @@ namespace AutoBeautyShops.UI
             this.btn_Admin.TabIndex = 1;
             this.btn_Admin.TabStop = false;
             this.btn_Admin.Click += new System.EventHandler(this.toolStripButton7_Click);
+            // 
+            // btn_Dinner
+            // 
+            this.btn_Dinner.BackColor = System.Drawing.Color.Transparent;
+            this.btn_Dinner.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_Dinner.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btn_Dinner.ForeColor = System.Drawing.Color.White;
+            this.btn_Dinner.Name = "btn_Dinner";
+            this.btn_Dinner.Size = new System.Drawing.Size(60, 70);
+            this.btn_Dinner.Text = "套餐";
+            this.btn_Dinner.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btn_Dinner.Click += new System.EventHandler(this.toolStripButton5_Click);
             // 
             // btn_Provider
             // 
@@ -437,6 +451,7 @@ namespace AutoBeautyShops.UI
         private System.Windows.Forms.PictureBox btn_Product;
         private System.Windows.Forms.PictureBox btn_Provider;
         private System.Windows.Forms.PictureBox btn_Admin;
+        private System.Windows.Forms.Label btn_Dinner;
         private System.Windows.Forms.PictureBox btn_Config;
         private AutoBeautyShops.BuzControl.Btn_Minsize btn_Minsize1;
         private AutoBeautyShops.BuzControl.Btn_Maxsize btn_Maxsize1;

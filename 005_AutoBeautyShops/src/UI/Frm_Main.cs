@@ -83,6 +83,7 @@ namespace AutoBeautyShops.UI
             btn_Project.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看服务信息);//项目权限
             btn_Product.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看商品信息);//商品权限
             btn_Provider.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看供应商信息);//供应商权限
+            btn_Dinner.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看套餐信息);//套餐权限
             btn_Admin.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看员工信息);//用户权限
             btn_Config.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看设置);//设置权限
             btn_Report.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看报表);//报表权限

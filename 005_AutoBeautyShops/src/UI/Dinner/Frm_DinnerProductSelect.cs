@@ -280,7 +280,7 @@ namespace AutoBeautyShops.UI.Dinner
                         // LowestPrice instead.
                         dinnerItem.Discount = 1;
                         dinnerItem.LowestPrice = Convert.ToDecimal(this.bC_DateGridView2.Dgv.Rows[i].Cells[this.col_DinnerValue.Name].Value);
-                        dinnerItem.Descr = string.Format(UIInfo.Default.ProductDinnerItemLowestDescr, projectName, dinnerItem.Discount);
+                        dinnerItem.Descr = string.Format(UIInfo.Default.ProductDinnerItemLowestDescr, projectName, dinnerItem.LowestPrice);
 
                         break;
                 }

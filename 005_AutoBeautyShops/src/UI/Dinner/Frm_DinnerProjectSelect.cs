@@ -225,7 +225,7 @@ namespace AutoBeautyShops.UI.Dinner
                         model.Times = 0;
                         model.Discount = 1;
                         model.LowestPrice =  Convert.ToDecimal(bC_DateGridView2.Dgv.Rows[i].Cells[col_DinnerValue.Name].Value);
-                        model.Descr = string.Format(UIInfo.Default.ProjectDinnerItemLowestDescr, projectName, model.Discount);
+                        model.Descr = string.Format(UIInfo.Default.ProjectDinnerItemLowestDescr, projectName, model.LowestPrice);
                         break;
                 }
                 dinnerItemList.Add(model);
