@@ -52,6 +52,28 @@ INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUE
 INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-5', 'DinnerItemLimitType', '每年', '每年', 5, '是');
 
 -- == Staff, shops, settings, import (issue 10) ==
+-- Grid layouts of the staff and shop lists.
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-AdminList', '员工列表', 'AdminList', '员工列表');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Name', 'dgv-AdminList', 'Name', '姓名', 100, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-TreeName', 'dgv-AdminList', 'TreeName', '角色', 100, 2, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-ShopName', 'dgv-AdminList', 'ShopName', '所属店面', 120, 3, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Mobile', 'dgv-AdminList', 'Mobile', '手机', 110, 4, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Address', 'dgv-AdminList', 'Address', '地址', 180, 5, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-IsSysUser', 'dgv-AdminList', 'IsSysUser', '可登录系统', 80, 6, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-AddTime', 'dgv-AdminList', 'AddTime', '添加时间', 130, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Remark', 'dgv-AdminList', 'Remark', '备注', 150, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-ShopList', '店面列表', 'ShopList', '店面列表');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Name', 'dgv-ShopList', 'Name', '店名', 150, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Manager', 'dgv-ShopList', 'Manager', '联系人', 80, 2, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Tel', 'dgv-ShopList', 'Tel', '联系电话', 110, 3, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Fax', 'dgv-ShopList', 'Fax', '传真', 110, 4, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Prev', 'dgv-ShopList', 'Prev', '省份', 70, 5, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-City', 'dgv-ShopList', 'City', '城市', 70, 6, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Address', 'dgv-ShopList', 'Address', '地址', 180, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-PvName', 'dgv-ShopList', 'PvName', '车牌前缀', 70, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-IsBaseShop', 'dgv-ShopList', 'IsBaseShop', '总店', 50, 9, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-AddTime', 'dgv-ShopList', 'AddTime', '添加时间', 130, 10, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Remark', 'dgv-ShopList', 'Remark', '备注', 150, 11, 1, 1, 1, 1);
 
 -- == Money and reports (issue 11) ==
 

@@ -140,7 +140,7 @@ namespace AutoBeautyShops.UI.Dinner
             }
             if (sale.ValuePay > member.HaveValue)
             {
-                MessageBox.Show("客户储值余额不足", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(UIInfo.Default.HaveValueNotEnough, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (sale.BankPay > 0 && cob_BankAccount.SelectedValue == null)

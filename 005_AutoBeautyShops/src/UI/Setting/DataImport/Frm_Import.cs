@@ -71,6 +71,7 @@ namespace AutoBeautyShops.UI.Setting.DataImport
             if (insertResult)
             {
                 MessageBox.Show("成功导入！");
+                DialogResult = DialogResult.OK;
                 this.Close();
             }
         }
