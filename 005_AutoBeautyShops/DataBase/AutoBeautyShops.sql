@@ -37,19 +37,6 @@ INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-Di
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProjectSelectList-ProjectName', 'dgv-DinnerProjectSelectList', 'ProjectName', '项目、服务名称', 220, 1, 1, 1, 1, 1);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProductSelectList', '商品选择', 'DinnerProductSelectList', '商品选择');
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProductSelectList-ProductName', 'dgv-DinnerProductSelectList', 'ProductName', '商品名称', 260, 1, 1, 1, 1, 1);
--- Combo rows read only by the package dialogs (item types and limit periods).
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProjectDinnerItemType-1', 'ProjectDinnerItemType', '计次', '计次', 1, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProjectDinnerItemType-2', 'ProjectDinnerItemType', '折扣', '折扣', 2, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProjectDinnerItemType-3', 'ProjectDinnerItemType', '免费', '免费', 3, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProjectDinnerItemType-4', 'ProjectDinnerItemType', '定价', '定价', 4, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProductDinnerItemType-1', 'ProductDinnerItemType', '折扣', '折扣', 1, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProductDinnerItemType-2', 'ProductDinnerItemType', '免费', '免费', 2, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-ProductDinnerItemType-3', 'ProductDinnerItemType', '定价', '定价', 3, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-1', 'DinnerItemLimitType', '无限制', '无限制', 1, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-2', 'DinnerItemLimitType', '每天', '每天', 2, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-3', 'DinnerItemLimitType', '每周', '每周', 3, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-4', 'DinnerItemLimitType', '每月', '每月', 4, '是');
-INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, OrderNum, IsGlobal) VALUES ('combo-DinnerItemLimitType-5', 'DinnerItemLimitType', '每年', '每年', 5, '是');
 
 -- == Staff, shops, settings, import (issue 10) ==
 -- Grid layouts of the staff and shop lists.
