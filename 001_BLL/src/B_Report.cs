@@ -284,20 +284,19 @@ namespace BLL
                 //不添加条件
             }
 
-            // "全部" and any unrecognised saleType add no condition. Gift and points-exchange are
-            // read from the product table (b), while the pricing types are read from the bill item
-            // (a).
+            // "全部" and any unrecognised saleType add no condition. Every sale type is read from
+            // the bill item (a).
             if (saleType == "全部")
             {
 
             }
             else if (saleType == "赠送")
             {
-                sql = sql + " And b.IsGift = '是' ";
+                sql = sql + " And a.IsGift = '是' ";
             }
             else if (saleType == "积分兑换")
             {
-                sql = sql + " And b.IsMarkCharge = '是' ";
+                sql = sql + " And a.IsMarkCharge = '是' ";
             }
             else if (saleType == "折扣")
             {

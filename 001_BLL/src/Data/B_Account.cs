@@ -21,8 +21,8 @@ namespace Data
             {
                 // Amount is income minus expense for each account; for example, 500 in and 200 out
                 // gives 300. An account with no entries of one type gets null from the left join,
-                // so its Amount is null.
-                sql = "Select *,InAmount - OutAmount as Amount From (Select * from [T_Account] as t1 left join \r\n                (Select iif(isnull(Sum(Money)),0,Sum(Money)) as InAmount,AccountId From [T_Money] Where Type = '收入' Group by AccountId) as t2 on t1.Id = t2.AccountId) as t1 left join \r\n                (Select iif(isnull(Sum(Money)),0,Sum(Money)) as OutAmount,AccountId From [T_Money] Where Type = '支出' Group by AccountId)  as t2 on t1.Id = t2.AccountId";
+                // which counts as 0.
+                sql = "Select *,iif(isnull(InAmount),0,InAmount) - iif(isnull(OutAmount),0,OutAmount) as Amount From (Select * from [T_Account] as t1 left join \r\n                (Select iif(isnull(Sum(Money)),0,Sum(Money)) as InAmount,AccountId From [T_Money] Where Type = '收入' Group by AccountId) as t2 on t1.Id = t2.AccountId) as t1 left join \r\n                (Select iif(isnull(Sum(Money)),0,Sum(Money)) as OutAmount,AccountId From [T_Money] Where Type = '支出' Group by AccountId)  as t2 on t1.Id = t2.AccountId";
             }
             else if (BaseConn.DataBase == "SqlServer")
             {
