@@ -188,6 +188,7 @@ namespace BLL
                 sqlh.Commit();
                 return false;
             }
+            sqlh.Commit();
             return true;
         }
 
@@ -228,13 +229,13 @@ namespace BLL
                 // the sum of its repayments by ObjectId. LastOwed = OwedMoney - AllReturn; for
                 // example, 300 owed with repayments of 100 and 50 gives 150. col_Select is always
                 // 0.
-                sql = "Select *,(OwedMoney - AllReturn) as LastOwed,0 as col_Select from (Select * from ( ";
+                sql = "Select *,(OwedMoney - AllReturn) as LastOwed,0 as col_Select from (Select t1.*,t2.ObjectId,iif(isnull(t2.SumReturn),0,t2.SumReturn) as AllReturn from ( ";
                 sql += "Select '开单欠款' as Type,NeedPay,RealPay,FavorMoney,OwedMoney,MemberId,Id,BillNo as Descr,AddTime From [T_Bill] union ";
                 sql += "Select '办理套餐欠款' as Type,NeedPay,RealPay,FavorMoney,OwedMoney,MemberId,Id,'' as Descr,AddTime From [T_DinnerSale] union ";
                 sql += "Select '充值欠款' as Type,NeedPay,RealPay,FavorMoney,OwedMoney,MemberId,Id,'' as Descr,AddTime From [T_MemberValueRecord] ";
                 // Only records with OwedMoney > 0 and AddTime within From..To, both ends included,
                 // are listed.
-                sql += ") as t1 Left Join ( Select iif(isnull(Sum(ReturnMoney)),0,Sum(ReturnMoney)) as AllReturn,ObjectId  From [T_MemberReturnMoneyItem] Group by ObjectId ) as t2 on t1.Id = t2.ObjectId) Where AddTime >= @From And AddTime <= @To And OwedMoney > 0";
+                sql += ") as t1 Left Join ( Select iif(isnull(Sum(ReturnMoney)),0,Sum(ReturnMoney)) as SumReturn,ObjectId  From [T_MemberReturnMoneyItem] Group by ObjectId ) as t2 on t1.Id = t2.ObjectId) Where AddTime >= @From And AddTime <= @To And OwedMoney > 0";
                 param.Add(new DbParam("From", DbType.Date, 50, from));
                 param.Add(new DbParam("To", DbType.Date, 50, to));
                 if (memberId != null)

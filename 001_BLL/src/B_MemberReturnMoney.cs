@@ -41,7 +41,7 @@ namespace BLL
                     e_Money.ShopId = e_MemberReturnMoney.ShopId;
                     e_Money.Type = "收入";
                     e_Money.ObjectId = e_MemberReturnMoney.Id;
-                    e_Money.Remark = "客户现金还款：" + e_MemberReturnMoney.ReturnMoney.ToString("0.00") + "元";
+                    e_Money.Remark = "客户现金还款：" + e_MemberReturnMoney.CashPay.ToString("0.00") + "元";
                     this.sqlh.Add<E_Money>(e_Money);
                 }
 
@@ -58,7 +58,7 @@ namespace BLL
                     e_Money.ShopId = e_MemberReturnMoney.ShopId;
                     e_Money.Type = "收入";
                     e_Money.ObjectId = e_MemberReturnMoney.Id;
-                    e_Money.Remark = "客户银行转账还款：" + e_MemberReturnMoney.ReturnMoney.ToString("0.00") + "元";
+                    e_Money.Remark = "客户银行转账还款：" + e_MemberReturnMoney.BankPay.ToString("0.00") + "元";
                     this.sqlh.Add<E_Money>(e_Money);
                 }
 
