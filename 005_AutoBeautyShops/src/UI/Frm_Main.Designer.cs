@@ -35,6 +35,7 @@ namespace AutoBeautyShops.UI
             this.btn_Provider = new System.Windows.Forms.PictureBox();
             this.btn_Product = new System.Windows.Forms.PictureBox();
             this.btn_Project = new System.Windows.Forms.PictureBox();
+            this.btn_Remind = new System.Windows.Forms.Label();
             this.btn_Member = new System.Windows.Forms.PictureBox();
             this.btn_Bill = new System.Windows.Forms.PictureBox();
             this.btn_Home = new System.Windows.Forms.PictureBox();
@@ -148,12 +149,13 @@ namespace AutoBeautyShops.UI
             this.panel3.Controls.Add(this.btn_Provider);
             this.panel3.Controls.Add(this.btn_Product);
             this.panel3.Controls.Add(this.btn_Project);
+            this.panel3.Controls.Add(this.btn_Remind);
             this.panel3.Controls.Add(this.btn_Member);
             this.panel3.Controls.Add(this.btn_Bill);
             this.panel3.Controls.Add(this.btn_Home);
             this.panel3.Location = new System.Drawing.Point(17, 26);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(740, 70);
+            this.panel3.Size = new System.Drawing.Size(800, 70);
             this.panel3.TabIndex = 8;
             // 
             // btn_Message
@@ -280,6 +282,18 @@ namespace AutoBeautyShops.UI
             this.btn_Project.TabIndex = 1;
             this.btn_Project.TabStop = false;
             this.btn_Project.Click += new System.EventHandler(this.toolStripButton2_Click);
+            // 
+            // btn_Remind
+            // 
+            this.btn_Remind.BackColor = System.Drawing.Color.Transparent;
+            this.btn_Remind.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_Remind.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btn_Remind.ForeColor = System.Drawing.Color.White;
+            this.btn_Remind.Name = "btn_Remind";
+            this.btn_Remind.Size = new System.Drawing.Size(60, 70);
+            this.btn_Remind.Text = "提醒";
+            this.btn_Remind.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btn_Remind.Click += new System.EventHandler(this.toolStripButton8_Click);
             // 
             // btn_Member
             // 
@@ -447,6 +461,7 @@ namespace AutoBeautyShops.UI
         private System.Windows.Forms.PictureBox btn_Bill;
         private System.Windows.Forms.PictureBox btn_Member;
         private System.Windows.Forms.PictureBox btn_Project;
+        private System.Windows.Forms.Label btn_Remind;
         private System.Windows.Forms.Label lb_MainTitle;
         private System.Windows.Forms.PictureBox btn_Product;
         private System.Windows.Forms.PictureBox btn_Provider;

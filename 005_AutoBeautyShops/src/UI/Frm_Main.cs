@@ -80,6 +80,7 @@ namespace AutoBeautyShops.UI
             // Each menu button's visibility follows one permission. The messaging button starts
             // hidden in the designer and appears only with the messaging permission.
             btn_Member.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看客户列表信息);//会员权限
+            btn_Remind.Visible = SysPowerManager.IsHavePower(SysPowerManager.添加客户提醒);//提醒权限
             btn_Project.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看服务信息);//项目权限
             btn_Product.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看商品信息);//商品权限
             btn_Provider.Visible = SysPowerManager.IsHavePower(SysPowerManager.查看供应商信息);//供应商权限

@@ -25,6 +25,7 @@ namespace AutoBeautyShops.UI.Remind
             this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.btn_RemindView = new System.Windows.Forms.ToolStripButton();
             this.dgv_RemindList = new AutoBeautyShops.BuzControl.BC_DateGridView();
             this.vDataGridView1 = new Controls.DataGridView.VDataGridView(this.components);
             this.bC_Tree1 = new AutoBeautyShops.BuzControl.BC_Tree();
@@ -53,7 +54,8 @@ namespace AutoBeautyShops.UI.Remind
             this.toolStripButton1,
             this.toolStripButton3,
             this.toolStripButton2,
-            this.toolStripSeparator1});
+            this.toolStripSeparator1,
+            this.btn_RemindView});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.MinimumSize = new System.Drawing.Size(0, 30);
             this.toolStrip1.Name = "toolStrip1";
@@ -99,6 +101,16 @@ namespace AutoBeautyShops.UI.Remind
             this.toolStripSeparator1.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(6, 23);
+            // 
+            // btn_RemindView
+            // 
+            this.btn_RemindView.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_RemindView.Image = global::AutoBeautyShops.Properties.Resources.btn_search;
+            this.btn_RemindView.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btn_RemindView.Name = "btn_RemindView";
+            this.btn_RemindView.Size = new System.Drawing.Size(83, 23);
+            this.btn_RemindView.Text = "今日提醒";
+            this.btn_RemindView.Click += new System.EventHandler(this.btn_RemindView_Click);
             // 
             // dgv_RemindList
             // 
@@ -314,6 +326,7 @@ namespace AutoBeautyShops.UI.Remind
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton btn_RemindView;
         private AutoBeautyShops.BuzControl.BC_DateGridView dgv_RemindList;
         private Controls.DataGridView.VDataGridView vDataGridView1;
         private AutoBeautyShops.BuzControl.BC_Tree bC_Tree1;

@@ -152,6 +152,8 @@ namespace AutoBeautyShops.UI.Remind
         /// </summary>
         private void btn_RemindView_Click(object sender, EventArgs e)
         {
+            Frm_RemindView frm_RemindView = new Frm_RemindView();
+            frm_RemindView.ShowDialog();
         }
         #endregion
     }

@@ -170,6 +170,7 @@ namespace AutoBeautyShops.UI.Member.MemberInfo
             System.Windows.Forms.TreeNode treeNode4 = new System.Windows.Forms.TreeNode("客户欠款/还款");
             System.Windows.Forms.TreeNode treeNode5 = new System.Windows.Forms.TreeNode("客户消费记录");
             System.Windows.Forms.TreeNode treeNode6 = new System.Windows.Forms.TreeNode("客户提醒信息");
+            System.Windows.Forms.TreeNode treeNode7 = new System.Windows.Forms.TreeNode("客户车辆信息");
             this.vTreeView1 = new Controls.TreeView.VTreeView();
             this.panel_Content = new System.Windows.Forms.Panel();
             this.SuspendLayout();
@@ -197,8 +198,11 @@ namespace AutoBeautyShops.UI.Member.MemberInfo
             treeNode5.Text = "客户消费记录";
             treeNode6.Name = "node_Remind";
             treeNode6.Text = "客户提醒信息";
+            treeNode7.Name = "node_MemberCar";
+            treeNode7.Text = "客户车辆信息";
             this.vTreeView1.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             treeNode1,
+            treeNode7,
             treeNode2,
             treeNode3,
             treeNode4,
