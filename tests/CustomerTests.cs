@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlTypes;
+using System.Reflection;
+using System.Windows.Forms;
+using AutoBeautyShops.BuzControl;
+using AutoBeautyShops.UI.Member.MemberInfo;
 using BLL;
 using Controls;
 using Entity;
@@ -291,6 +295,41 @@ namespace Tests
             b_DinnerSale.DeleteDinnerSale(sale.Id);
             Assert.Equal(0, b_DinnerSale.GetMemberDinnerSaleList(id).Rows.Count);
             Assert.Empty(new B_Money().GetListByUnqkey("ObjectId", sale.Id));
+        }
+        [Fact]
+        public void CarListKeepsItsLayoutWhenQueriedAgainAfterACarIsAdded()
+        {
+            string id = AddMember("李雷", "粤A00001");
+            Panel_MemberCar panel = new Panel_MemberCar { MemberId = id };
+            BC_DateGridView grid = (BC_DateGridView)typeof(Panel_MemberCar).GetField("bC_DateGridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+            int binds = 0;
+            grid.Dgv.AfterDataQuery += delegate { binds++; };
+            using (Form form = new Form())
+            {
+                panel.Dock = DockStyle.Fill;
+                form.Controls.Add(panel);
+                form.Show();
+                Until(() => binds == 1);
+                // As Panel_MemberCar does once Frm_AddCar returns OK.
+                new B_Car().AddMemberCar(new E_Car { Id = Guid.NewGuid().ToString(), MemberId = id, CarNo = "粤A00002", CarBrand = "", CarModel = "", AddTime = DateTime.Now, BuyCarDate = DateTime.Today, YearCheckDate = DateTime.Today, AgentDate = DateTime.Today }, null, null);
+                grid.Dgv.Query();
+                Until(() => binds == 2);
+                Assert.Equal(2, grid.Dgv.Rows.Count);
+                Assert.Equal("车牌号", grid.Dgv.Columns["CarNo"].HeaderText);
+                Assert.True(grid.Dgv.Columns["CarNo"].Visible);
+                Assert.False(grid.Dgv.Columns["MemberId"].Visible);
+            }
+        }
+
+        static void Until(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.True(done(), "timed out");
         }
     }
 }

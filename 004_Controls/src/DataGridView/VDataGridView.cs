@@ -184,8 +184,16 @@ namespace Controls.DataGridView
             this.RowStateChanged -= new DataGridViewRowStateChangedEventHandler(VDataGridView_RowStateChanged);
             this.DataSource = queryData;
 
-            if (IsFirstBind)
+            // Mono makes new columns for every DataSource, and they lack the stored settings (no
+            // column has a Tag); the settings are then applied again.
+            bool isLayoutLost = Columns.Count > 0;
+            foreach (DataGridViewColumn column in Columns)
             {
+                isLayoutLost = isLayoutLost && column.Tag == null;
+            }
+            if (IsFirstBind || isLayoutLost)
+            {
+                this.ColumnWidthChanged -= new DataGridViewColumnEventHandler(VDataGridView_ColumnWidthChanged);
                 // The settings row is looked up by BuzType; when none exists dgvCols stays null,
                 // and the foreach below throws on it.
                 E_DataGridView dgv = b_DataGridView.GetByUnqkey("BuzType", buzType);
@@ -233,9 +241,13 @@ namespace Controls.DataGridView
                 }
 
                 // The handlers are attached only once, on the first bind; attaching them on every
-                // load would fire them several times per event.
-                IsFirstBind = false;
-                this.CellClick += new DataGridViewCellEventHandler(VDataGridView_CellClick);
+                // load would fire them several times per event. The width handler is attached
+                // after the stored widths are set, so they are not written back.
+                if (IsFirstBind)
+                {
+                    IsFirstBind = false;
+                    this.CellClick += new DataGridViewCellEventHandler(VDataGridView_CellClick);
+                }
                 this.ColumnWidthChanged += new DataGridViewColumnEventHandler(VDataGridView_ColumnWidthChanged);
 
                 if (AfterColnumSet != null)
