@@ -86,13 +86,13 @@ namespace System.Data.OleDb
 
         // Jet reads what others have committed until the transaction writes. So SQLite's transaction
         // starts at the first write (BEGIN IMMEDIATE); the reads before it see the latest data.
-        internal void BeforeStatement(bool write)
+        // True when this statement began it: if that write fails, nothing was written and the lock
+        // is given back at once, as Jet holds no lock for a write that failed.
+        internal bool BeforeStatement(bool write)
         {
-            if (write && tran != null && !tran.Done && !writing)
-            {
-                Run("BEGIN IMMEDIATE");
-                writing = true;
-            }
+            if (!write || tran == null || tran.Done || writing) return false;
+            Run("BEGIN IMMEDIATE");
+            return writing = true;
         }
 
         internal void EndTransaction(string sql)
@@ -168,8 +168,19 @@ namespace System.Data.OleDb
 
         public int ExecuteNonQuery()
         {
-            using (SqliteCommand c = Prepare("ExecuteNonQuery"))
-                return c.ExecuteNonQuery();
+            bool began;
+            using (SqliteCommand c = Prepare("ExecuteNonQuery", out began))
+            {
+                try
+                {
+                    return c.ExecuteNonQuery();
+                }
+                catch
+                {
+                    if (began) Connection.EndTransaction("ROLLBACK");
+                    throw;
+                }
+            }
         }
 
         // As OleDbCommand.Dispose does: connection, transaction, parameters and text are reset.
@@ -181,7 +192,7 @@ namespace System.Data.OleDb
             CommandText = "";
         }
 
-        internal SqliteCommand Prepare(string verb)
+        internal SqliteCommand Prepare(string verb, out bool began)
         {
             if (Connection == null)
                 throw new InvalidOperationException(verb + ": Connection property has not been initialized.");
@@ -191,7 +202,7 @@ namespace System.Data.OleDb
             string sql = JetSql.Translate(CommandText ?? "", names);
             if (names.Count > Parameters.Count)
                 throw new InvalidOperationException("No value given for one or more required parameters.");
-            Connection.BeforeStatement(!Regex.IsMatch(sql, @"^\s*select\b", RegexOptions.IgnoreCase));
+            began = Connection.BeforeStatement(!Regex.IsMatch(sql, @"^\s*select\b", RegexOptions.IgnoreCase));
             SqliteCommand c = Connection.Db.CreateCommand();
             c.CommandText = sql;
             c.CommandTimeout = 5;
@@ -246,7 +257,8 @@ namespace System.Data.OleDb
 
         static string[] Read(OleDbCommand cmd, List<object[]> rows, out Type[] types)
         {
-            using (SqliteCommand c = cmd.Prepare("Fill"))
+            bool began;
+            using (SqliteCommand c = cmd.Prepare("Fill", out began))
             using (SqliteDataReader r = c.ExecuteReader())
             {
                 string[] names = new string[r.FieldCount];
