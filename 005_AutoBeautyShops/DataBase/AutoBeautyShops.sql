@@ -735,13 +735,283 @@ INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, S
 
 -- == Products and stock (issue 7) ==
 
+-- Grid layouts of the product, service and stock screens (ColName = a column of the grid's query).
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
+('dgv-ProductList', '商品信息', 'ProductList', '商品信息'),
+('dgv-ProjectList', '服务项目', 'ProjectList', '服务项目'),
+('dgv-StoreIOList', '出入库单', 'StoreIOList', '出入库单'),
+('dgv-StoreIOItemList', '出入库单明细', 'StoreIOItemList', '出入库单明细');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView) VALUES
+('dgv-ProductList-01', 'dgv-ProductList', 'ProductNo', '编号', 70, 1, 1, 1, 1),
+('dgv-ProductList-02', 'dgv-ProductList', 'Name', '商品名称', 130, 2, 1, 1, 1),
+('dgv-ProductList-03', 'dgv-ProductList', 'Model', '型号', 80, 3, 1, 1, 1),
+('dgv-ProductList-04', 'dgv-ProductList', 'Specification', '规格', 80, 4, 1, 1, 1),
+('dgv-ProductList-05', 'dgv-ProductList', 'Unit', '单位', 45, 5, 1, 1, 1),
+('dgv-ProductList-06', 'dgv-ProductList', 'SalePrice', '销售单价', 70, 6, 1, 1, 1),
+('dgv-ProductList-07', 'dgv-ProductList', 'InPrice', '进货单价', 70, 7, 1, 1, 1),
+('dgv-ProductList-08', 'dgv-ProductList', 'Store', '总库存', 60, 8, 1, 1, 1),
+('dgv-ProductList-09', 'dgv-ProductList', 'Store1', '仓库1', 60, 9, 1, 1, 1),
+('dgv-ProductList-10', 'dgv-ProductList', 'Store2', '仓库2', 60, 10, 1, 1, 1),
+('dgv-ProductList-11', 'dgv-ProductList', 'Store3', '仓库3', 60, 11, 1, 1, 1),
+('dgv-ProductList-12', 'dgv-ProductList', 'Store4', '仓库4', 60, 12, 1, 1, 1),
+('dgv-ProductList-13', 'dgv-ProductList', 'AlertStore', '安全库存', 60, 13, 1, 1, 1),
+('dgv-ProductList-14', 'dgv-ProductList', 'BarCode', '条码', 100, 14, 1, 1, 1),
+('dgv-ProductList-15', 'dgv-ProductList', 'TreeName', '分类', 90, 15, 1, 1, 1),
+('dgv-ProjectList-01', 'dgv-ProjectList', 'ProductNo', '编号', 70, 1, 1, 1, 1),
+('dgv-ProjectList-02', 'dgv-ProjectList', 'Name', '项目名称', 150, 2, 1, 1, 1),
+('dgv-ProjectList-03', 'dgv-ProjectList', 'ShortName', '简称', 80, 3, 1, 1, 1),
+('dgv-ProjectList-04', 'dgv-ProjectList', 'SalePrice', '工时单价', 70, 4, 1, 1, 1),
+('dgv-ProjectList-05', 'dgv-ProjectList', 'ProjectPrice', '项目价格', 70, 5, 1, 1, 1),
+('dgv-ProjectList-06', 'dgv-ProjectList', 'JobNum', '工时定额', 70, 6, 1, 1, 1),
+('dgv-ProjectList-07', 'dgv-ProjectList', 'BrokerageType', '提成方式', 70, 7, 1, 1, 1),
+('dgv-ProjectList-08', 'dgv-ProjectList', 'BrokerageNum', '提成额度', 70, 8, 1, 1, 1),
+('dgv-ProjectList-09', 'dgv-ProjectList', 'Cycle', '提醒周期', 60, 9, 1, 1, 1),
+('dgv-ProjectList-10', 'dgv-ProjectList', 'CycleType', '周期单位', 60, 10, 1, 1, 1),
+('dgv-ProjectList-11', 'dgv-ProjectList', 'TreeName', '分类', 90, 11, 1, 1, 1),
+('dgv-StoreIOList-01', 'dgv-StoreIOList', 'StroeIONo', '单号', 130, 1, 1, 1, 1),
+('dgv-StoreIOList-02', 'dgv-StoreIOList', 'Type', '类型', 45, 2, 1, 1, 1),
+('dgv-StoreIOList-03', 'dgv-StoreIOList', 'BuzType', '业务类型', 90, 3, 1, 1, 1),
+('dgv-StoreIOList-04', 'dgv-StoreIOList', 'ProviderName', '供应商', 120, 4, 1, 1, 1),
+('dgv-StoreIOList-05', 'dgv-StoreIOList', 'StorePos', '仓库', 70, 5, 1, 1, 1),
+('dgv-StoreIOList-06', 'dgv-StoreIOList', 'ProductKinds', '品种数', 55, 6, 1, 1, 1),
+('dgv-StoreIOList-07', 'dgv-StoreIOList', 'AllPrice', '总金额', 80, 7, 1, 1, 1),
+('dgv-StoreIOList-08', 'dgv-StoreIOList', 'FavorMoney', '优惠', 70, 8, 1, 1, 1),
+('dgv-StoreIOList-09', 'dgv-StoreIOList', 'RealPay', '已付', 70, 9, 1, 1, 1),
+('dgv-StoreIOList-10', 'dgv-StoreIOList', 'AddTime', '日期', 130, 10, 1, 1, 1),
+('dgv-StoreIOList-11', 'dgv-StoreIOList', 'Remark', '备注', 150, 11, 1, 1, 1),
+('dgv-StoreIOItemList-01', 'dgv-StoreIOItemList', 'ItemName', '商品', 200, 1, 1, 1, 1),
+('dgv-StoreIOItemList-02', 'dgv-StoreIOItemList', 'Unit', '单位', 50, 2, 1, 1, 1),
+('dgv-StoreIOItemList-03', 'dgv-StoreIOItemList', 'Amount', '数量', 70, 3, 1, 1, 1),
+('dgv-StoreIOItemList-04', 'dgv-StoreIOItemList', 'Price', '单价', 70, 4, 1, 1, 1),
+('dgv-StoreIOItemList-05', 'dgv-StoreIOItemList', 'AllPrice', '金额', 80, 5, 1, 1, 1);
+-- Lists read only by these screens: commission kinds, reminder-cycle units, stock-bill kinds.
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
+('cmb-BrokerageType-1', 'BrokerageType', '按比例', '按比例', '', 1, '是', NULL),
+('cmb-BrokerageType-2', 'BrokerageType', '按金额', '按金额', '', 2, '是', NULL),
+('cmb-CycleType-1', 'CycleType', '天', '天', '', 1, '是', NULL),
+('cmb-CycleType-2', 'CycleType', '月', '月', '', 2, '是', NULL),
+('cmb-CycleType-3', 'CycleType', '年', '年', '', 3, '是', NULL),
+('cmb-StoreInType-1', 'StoreInType', '进货', '进货', '', 1, '是', NULL),
+('cmb-StoreInType-2', 'StoreInType', '调拨调入', '调拨调入', '', 2, '是', NULL),
+('cmb-StoreInType-3', 'StoreInType', '报溢', '报溢', '', 3, '是', NULL),
+('cmb-StoreOutType-1', 'StoreOutType', '向供应商退货', '向供应商退货', '', 1, '是', NULL),
+('cmb-StoreOutType-2', 'StoreOutType', '调拨调出', '调拨调出', '', 2, '是', NULL),
+('cmb-StoreOutType-3', 'StoreOutType', '报损', '报损', '', 3, '是', NULL),
+('cmb-StoreIOListType-1', 'StoreIOListType', '全部出入库单', '全部出入库单', '', 1, '是', NULL),
+('cmb-StoreIOListType-2', 'StoreIOListType', '入库单', '入库单', '', 2, '是', NULL),
+('cmb-StoreIOListType-3', 'StoreIOListType', '出库单', '出库单', '', 3, '是', NULL),
+('cmb-StoreIOListType-4', 'StoreIOListType', '进货', '进货', '', 4, '是', NULL),
+('cmb-StoreIOListType-5', 'StoreIOListType', '调拨调入', '调拨调入', '', 5, '是', NULL),
+('cmb-StoreIOListType-6', 'StoreIOListType', '报溢', '报溢', '', 6, '是', NULL),
+('cmb-StoreIOListType-7', 'StoreIOListType', '向供应商退货', '向供应商退货', '', 7, '是', NULL),
+('cmb-StoreIOListType-8', 'StoreIOListType', '调拨调出', '调拨调出', '', 8, '是', NULL),
+('cmb-StoreIOListType-9', 'StoreIOListType', '报损', '报损', '', 9, '是', NULL),
+('cmb-StoreIOListType-10', 'StoreIOListType', '销售', '销售', '', 10, '是', NULL);
+
 -- == Suppliers (issue 8) ==
 
+-- Grid layouts of the supplier screens (ColName = a column of the grid's query).
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
+('dgv-ProviderList', '供应商信息', 'ProviderList', '供应商信息'),
+('dgv-ProviderPayList', '供应商往来', 'ProviderPayList', '供应商往来'),
+('dgv-ProviderNeedPayList', '未结单据', 'ProviderNeedPayList', '未结单据'),
+('dgv-ProviderPayRecordList', '收付款记录', 'ProviderPayRecordList', '收付款记录'),
+('dgv-ProviderPayRecordItemList', '收付款明细', 'ProviderPayRecordItemList', '收付款明细');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView) VALUES
+('dgv-ProviderList-01', 'dgv-ProviderList', 'Name', '供应商名称', 150, 1, 1, 1, 1),
+('dgv-ProviderList-02', 'dgv-ProviderList', 'Contact', '联系人', 70, 2, 1, 1, 1),
+('dgv-ProviderList-03', 'dgv-ProviderList', 'Tel', '电话', 90, 3, 1, 1, 1),
+('dgv-ProviderList-04', 'dgv-ProviderList', 'Mobile', '手机', 90, 4, 1, 1, 1),
+('dgv-ProviderList-05', 'dgv-ProviderList', 'Address', '地址', 180, 5, 1, 1, 1),
+('dgv-ProviderList-06', 'dgv-ProviderList', 'YuFu', '预付款', 70, 6, 1, 1, 1),
+('dgv-ProviderList-07', 'dgv-ProviderList', 'YuShou', '预收款', 70, 7, 1, 1, 1),
+('dgv-ProviderList-08', 'dgv-ProviderList', 'TreeName', '分类', 80, 8, 1, 1, 1),
+('dgv-ProviderList-09', 'dgv-ProviderList', 'ShopName', '店面', 80, 9, 1, 1, 1),
+('dgv-ProviderList-10', 'dgv-ProviderList', 'Remark', '备注', 120, 10, 1, 1, 1),
+('dgv-ProviderPayList-01', 'dgv-ProviderPayList', 'Name', '供应商', 140, 1, 1, 1, 1),
+('dgv-ProviderPayList-02', 'dgv-ProviderPayList', 'In_AllNeed', '进货应付', 75, 2, 1, 1, 1),
+('dgv-ProviderPayList-03', 'dgv-ProviderPayList', 'In_AllReal', '进货已付', 75, 3, 1, 1, 1),
+('dgv-ProviderPayList-04', 'dgv-ProviderPayList', 'In_AllFavor', '进货优惠', 75, 4, 1, 1, 1),
+('dgv-ProviderPayList-05', 'dgv-ProviderPayList', 'In_AllOwed', '进货未付', 75, 5, 1, 1, 1),
+('dgv-ProviderPayList-06', 'dgv-ProviderPayList', 'Out_AllNeed', '退货应收', 75, 6, 1, 1, 1),
+('dgv-ProviderPayList-07', 'dgv-ProviderPayList', 'Out_AllReal', '退货已收', 75, 7, 1, 1, 1),
+('dgv-ProviderPayList-08', 'dgv-ProviderPayList', 'Out_AllFavor', '退货优惠', 75, 8, 1, 1, 1),
+('dgv-ProviderPayList-09', 'dgv-ProviderPayList', 'Out_AllOwed', '退货未收', 75, 9, 1, 1, 1),
+('dgv-ProviderPayList-10', 'dgv-ProviderPayList', 'Tel', '电话', 90, 10, 1, 1, 1),
+('dgv-ProviderPayList-11', 'dgv-ProviderPayList', 'Address', '地址', 150, 11, 1, 1, 1),
+('dgv-ProviderNeedPayList-01', 'dgv-ProviderNeedPayList', 'StroeIONo', '单号', 130, 1, 1, 1, 1),
+('dgv-ProviderNeedPayList-02', 'dgv-ProviderNeedPayList', 'BuzType', '业务类型', 90, 2, 1, 1, 1),
+('dgv-ProviderNeedPayList-03', 'dgv-ProviderNeedPayList', 'AddTime', '日期', 130, 3, 1, 1, 1),
+('dgv-ProviderNeedPayList-04', 'dgv-ProviderNeedPayList', 'NeedPay', '单据金额', 80, 4, 1, 1, 1),
+('dgv-ProviderNeedPayList-05', 'dgv-ProviderNeedPayList', 'FavorMoney', '优惠', 70, 5, 1, 1, 1),
+('dgv-ProviderNeedPayList-06', 'dgv-ProviderNeedPayList', 'RealPay', '已结', 70, 6, 1, 1, 1),
+('dgv-ProviderNeedPayList-07', 'dgv-ProviderNeedPayList', 'LastNeed', '未结', 80, 7, 1, 1, 1),
+('dgv-ProviderNeedPayList-08', 'dgv-ProviderNeedPayList', 'Pay', '本次金额', 80, 8, 1, 1, 1),
+('dgv-ProviderNeedPayList-09', 'dgv-ProviderNeedPayList', 'Remark', '备注', 150, 9, 1, 1, 1),
+('dgv-ProviderPayRecordList-01', 'dgv-ProviderPayRecordList', 'PayNo', '单号', 130, 1, 1, 1, 1),
+('dgv-ProviderPayRecordList-02', 'dgv-ProviderPayRecordList', 'BuzType', '业务类型', 80, 2, 1, 1, 1),
+('dgv-ProviderPayRecordList-03', 'dgv-ProviderPayRecordList', 'ProviderName', '供应商', 120, 3, 1, 1, 1),
+('dgv-ProviderPayRecordList-04', 'dgv-ProviderPayRecordList', 'NeedPay', '单据金额', 75, 4, 1, 1, 1),
+('dgv-ProviderPayRecordList-05', 'dgv-ProviderPayRecordList', 'RealPay', '实收付', 75, 5, 1, 1, 1),
+('dgv-ProviderPayRecordList-06', 'dgv-ProviderPayRecordList', 'CashPay', '现金', 70, 6, 1, 1, 1),
+('dgv-ProviderPayRecordList-07', 'dgv-ProviderPayRecordList', 'BankPay', '银行', 70, 7, 1, 1, 1),
+('dgv-ProviderPayRecordList-08', 'dgv-ProviderPayRecordList', 'PayType', '方式', 80, 8, 1, 1, 1),
+('dgv-ProviderPayRecordList-09', 'dgv-ProviderPayRecordList', 'BeforLastValue', '前余额', 70, 9, 1, 1, 1),
+('dgv-ProviderPayRecordList-10', 'dgv-ProviderPayRecordList', 'AfterLastValue', '后余额', 70, 10, 1, 1, 1),
+('dgv-ProviderPayRecordList-11', 'dgv-ProviderPayRecordList', 'AddTime', '时间', 130, 11, 1, 1, 1),
+('dgv-ProviderPayRecordList-12', 'dgv-ProviderPayRecordList', 'Remark', '备注', 120, 12, 1, 1, 1),
+('dgv-ProviderPayRecordItemList-01', 'dgv-ProviderPayRecordItemList', 'StoreNo', '单号', 130, 1, 1, 1, 1),
+('dgv-ProviderPayRecordItemList-02', 'dgv-ProviderPayRecordItemList', 'BuzType', '业务类型', 90, 2, 1, 1, 1),
+('dgv-ProviderPayRecordItemList-03', 'dgv-ProviderPayRecordItemList', 'NeedPay', '单据金额', 80, 3, 1, 1, 1),
+('dgv-ProviderPayRecordItemList-04', 'dgv-ProviderPayRecordItemList', 'FavorMoney', '优惠', 70, 4, 1, 1, 1),
+('dgv-ProviderPayRecordItemList-05', 'dgv-ProviderPayRecordItemList', 'RealPay', '已结', 70, 5, 1, 1, 1),
+('dgv-ProviderPayRecordItemList-06', 'dgv-ProviderPayRecordItemList', 'Pay', '本次金额', 80, 6, 1, 1, 1);
+-- The kinds the payment-record screen filters by.
+INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
+('cmb-ProviderPayListType-1', 'ProviderPayListType', '全部收付款单', '全部收付款单', '', 1, '是', NULL),
+('cmb-ProviderPayListType-2', 'ProviderPayListType', '付款', '付款', '', 2, '是', NULL),
+('cmb-ProviderPayListType-3', 'ProviderPayListType', '预付款', '预付款', '', 3, '是', NULL),
+('cmb-ProviderPayListType-4', 'ProviderPayListType', '预付款退款', '预付款退款', '', 4, '是', NULL),
+('cmb-ProviderPayListType-5', 'ProviderPayListType', '收款', '收款', '', 5, '是', NULL),
+('cmb-ProviderPayListType-6', 'ProviderPayListType', '预收款', '预收款', '', 6, '是', NULL),
+('cmb-ProviderPayListType-7', 'ProviderPayListType', '预收款退款', '预收款退款', '', 7, '是', NULL);
+
 -- == Packages (issue 9) ==
+-- Grid layouts of the package screens: T_DataGridView by BuzType, its columns in T_DataGridViewCol.
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerList', '套餐列表', 'DinnerList', '套餐列表');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Name', 'dgv-DinnerList', 'Name', '套餐名称', 150, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-TreeName', 'dgv-DinnerList', 'TreeName', '套餐分类', 100, 2, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Price', 'dgv-DinnerList', 'Price', '套餐价格', 80, 3, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-EffectTime', 'dgv-DinnerList', 'EffectTime', '有效期', 60, 4, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-EffectType', 'dgv-DinnerList', 'EffectType', '期限单位', 60, 5, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Mark', 'dgv-DinnerList', 'Mark', '办理积分', 70, 6, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Remark', 'dgv-DinnerList', 'Remark', '备注', 200, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-AddTime', 'dgv-DinnerList', 'AddTime', '添加时间', 130, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerItemList', '套餐优惠明细', 'DinnerItemList', '套餐优惠明细');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Type', 'dgv-DinnerItemList', 'Type', '优惠方式', 80, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Descr', 'dgv-DinnerItemList', 'Descr', '优惠说明', 300, 2, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Times', 'dgv-DinnerItemList', 'Times', '次数', 50, 3, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Discount', 'dgv-DinnerItemList', 'Discount', '折扣率', 60, 4, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-LowestPrice', 'dgv-DinnerItemList', 'LowestPrice', '定价', 60, 5, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-TimeLimitType', 'dgv-DinnerItemList', 'TimeLimitType', '限制周期', 70, 6, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-TimeLimit', 'dgv-DinnerItemList', 'TimeLimit', '限制次数', 70, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProjectSelectList', '服务项目选择', 'DinnerProjectSelectList', '服务项目选择');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProjectSelectList-ProjectName', 'dgv-DinnerProjectSelectList', 'ProjectName', '项目、服务名称', 220, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProductSelectList', '商品选择', 'DinnerProductSelectList', '商品选择');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProductSelectList-ProductName', 'dgv-DinnerProductSelectList', 'ProductName', '商品名称', 260, 1, 1, 1, 1, 1);
 
 -- == Staff, shops, settings, import (issue 10) ==
+-- Grid layouts of the staff and shop lists.
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-AdminList', '员工列表', 'AdminList', '员工列表');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Name', 'dgv-AdminList', 'Name', '姓名', 100, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-TreeName', 'dgv-AdminList', 'TreeName', '角色', 100, 2, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-ShopName', 'dgv-AdminList', 'ShopName', '所属店面', 120, 3, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Mobile', 'dgv-AdminList', 'Mobile', '手机', 110, 4, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Address', 'dgv-AdminList', 'Address', '地址', 180, 5, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-IsSysUser', 'dgv-AdminList', 'IsSysUser', '可登录系统', 80, 6, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-AddTime', 'dgv-AdminList', 'AddTime', '添加时间', 130, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Remark', 'dgv-AdminList', 'Remark', '备注', 150, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-ShopList', '店面列表', 'ShopList', '店面列表');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Name', 'dgv-ShopList', 'Name', '店名', 150, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Manager', 'dgv-ShopList', 'Manager', '联系人', 80, 2, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Tel', 'dgv-ShopList', 'Tel', '联系电话', 110, 3, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Fax', 'dgv-ShopList', 'Fax', '传真', 110, 4, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Prev', 'dgv-ShopList', 'Prev', '省份', 70, 5, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-City', 'dgv-ShopList', 'City', '城市', 70, 6, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Address', 'dgv-ShopList', 'Address', '地址', 180, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-PvName', 'dgv-ShopList', 'PvName', '车牌前缀', 70, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-IsBaseShop', 'dgv-ShopList', 'IsBaseShop', '总店', 50, 9, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-AddTime', 'dgv-ShopList', 'AddTime', '添加时间', 130, 10, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Remark', 'dgv-ShopList', 'Remark', '备注', 150, 11, 1, 1, 1, 1);
 
 -- == Money and reports (issue 11) ==
+-- Grid layouts of the money screens and the reports: one T_DataGridView row per grid BuzType,
+-- and its shown columns (a column the query returns but not listed here stays hidden).
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
+('dgv-MoneyFlowList', '收支流水账', 'MoneyFlowList', '收支流水账'),
+('dgv-MoneyCountList', '收支统计', 'MoneyCountList', '收支统计'),
+('dgv-AccountList', '账户管理', 'AccountList', '账户列表'),
+('dgv-Report_BillGroupByTree', '开单统计', 'Report_BillGroupByTree', '开单统计'),
+('dgv-Report_ValueRecordByMember', '充值统计', 'Report_ValueRecordByMember', '充值统计'),
+('dgv-Report_MemberMarkOrder', '积分排行', 'Report_MemberMarkOrder', '积分排行'),
+('dgv-Report_MemberConsumeOrder', '消费排行', 'Report_MemberConsumeOrder', '消费排行'),
+('dgv-Report_MemberOwedList', '客户欠款/还款统计', 'Report_MemberOwedList', '客户欠款/还款统计'),
+('dgv-Report_DinnerSale', '套餐办理统计', 'Report_DinnerSale', '套餐办理统计'),
+('dgv-Report_DinnerLast', '套餐剩余计次项统计', 'Report_DinnerLast', '套餐剩余计次项统计'),
+('dgv-Report_DinnerCancel', '套餐退办统计', 'Report_DinnerCancel', '套餐退办统计'),
+('dgv-Report_ProductSaleCount', '商品/项目销售统计', 'Report_ProductSaleCount', '商品/项目销售统计'),
+('dgv-Report_ProductSaleCountItem', '商品/项目销售明细', 'Report_ProductSaleCountItem', '商品/项目销售明细'),
+('dgv-Report_BorCount', '人员提成统计', 'Report_BorCount', '人员提成统计'),
+('dgv-Report_BorCountList', '人员提成明细', 'Report_BorCountList', '人员提成明细'),
+('dgv-Report_StoreIOList', '库存进出情况统计', 'Report_StoreIOList', '库存进出情况统计'),
+('dgv-Report_StoreIOItemList', '库存进出明细', 'Report_StoreIOItemList', '库存进出明细');
+
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble,
+  IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount)
+WITH c(BuzType, ColName, ChnName, ColWidth) AS (VALUES
+('MoneyFlowList', 'AddTime', '日期', 130), ('MoneyFlowList', 'Type', '收支类型', 70),
+('MoneyFlowList', 'TreeName', '收支分类', 110), ('MoneyFlowList', 'Money', '金额', 80),
+('MoneyFlowList', 'AccountName', '账户', 100), ('MoneyFlowList', 'PayType', '付款方式', 90),
+('MoneyFlowList', 'Remark', '备注', 220),
+('MoneyCountList', 'Type', '收支类型', 90), ('MoneyCountList', 'TreeName', '收支分类', 150),
+('MoneyCountList', 'AllMoney', '金额', 100),
+('AccountList', 'Name', '账户名称', 120), ('AccountList', 'BankName', '开户银行', 150),
+('AccountList', 'BankNo', '银行账号', 160), ('AccountList', 'InAmount', '收入', 90),
+('AccountList', 'OutAmount', '支出', 90), ('AccountList', 'Amount', '余额', 90),
+('Report_BillGroupByTree', 'TreeName', '开单分类', 130), ('Report_BillGroupByTree', 'AllNeed', '应收', 90),
+('Report_BillGroupByTree', 'AllReal', '实收', 90), ('Report_BillGroupByTree', 'AllFavor', '优惠', 90),
+('Report_BillGroupByTree', 'AllOwed', '未还欠款', 90), ('Report_BillGroupByTree', 'AllReturn', '已还欠款', 90),
+('Report_ValueRecordByMember', 'AddTime', '充值日期', 130), ('Report_ValueRecordByMember', 'CardId', '卡号', 90),
+('Report_ValueRecordByMember', 'Name', '客户', 80), ('Report_ValueRecordByMember', 'TelNum', '电话', 100),
+('Report_ValueRecordByMember', 'CarNo', '车牌', 80), ('Report_ValueRecordByMember', 'InValue', '充值金额', 80),
+('Report_ValueRecordByMember', 'NeedPay', '应付', 80), ('Report_ValueRecordByMember', 'RealPay', '实付', 80),
+('Report_ValueRecordByMember', 'AllOwed', '未还欠款', 80), ('Report_ValueRecordByMember', 'AllReturn', '已还欠款', 80),
+('Report_MemberMarkOrder', 'col_No', '排名', 50), ('Report_MemberMarkOrder', 'CardId', '卡号', 100),
+('Report_MemberMarkOrder', 'Name', '客户', 100), ('Report_MemberMarkOrder', 'TelNum', '电话', 110),
+('Report_MemberMarkOrder', 'CarNo', '车牌', 90), ('Report_MemberMarkOrder', 'Mark', '积分', 80),
+('Report_MemberConsumeOrder', 'col_No', '排名', 50), ('Report_MemberConsumeOrder', 'CardId', '卡号', 100),
+('Report_MemberConsumeOrder', 'Name', '客户', 100), ('Report_MemberConsumeOrder', 'TelNum', '电话', 110),
+('Report_MemberConsumeOrder', 'CarNo', '车牌', 90), ('Report_MemberConsumeOrder', 'consume', '消费金额', 90),
+('Report_MemberOwedList', 'AddTime', '日期', 130), ('Report_MemberOwedList', 'MemberName', '客户', 90),
+('Report_MemberOwedList', 'Type', '欠款类型', 100), ('Report_MemberOwedList', 'Descr', '单号', 110),
+('Report_MemberOwedList', 'NeedPay', '应付', 80), ('Report_MemberOwedList', 'RealPay', '实付', 80),
+('Report_MemberOwedList', 'OwedMoney', '欠款', 80), ('Report_MemberOwedList', 'AllReturn', '已还', 80),
+('Report_MemberOwedList', 'LastOwed', '未还', 80),
+('Report_DinnerSale', 'AddTime', '办理日期', 130), ('Report_DinnerSale', 'CardId', '卡号', 90),
+('Report_DinnerSale', 'Name', '客户', 80), ('Report_DinnerSale', 'CarNo', '车牌', 80),
+('Report_DinnerSale', 'DinnerName', '套餐', 120), ('Report_DinnerSale', 'NeedPay', '应付', 80),
+('Report_DinnerSale', 'RealPay', '实付', 80), ('Report_DinnerSale', 'AllOwed', '未还欠款', 80),
+('Report_DinnerSale', 'AllReturn', '已还欠款', 80), ('Report_DinnerSale', 'State', '状态', 70),
+('Report_DinnerLast', 'ProductNo', '编号', 90), ('Report_DinnerLast', 'Name', '项目', 150),
+('Report_DinnerLast', 'Model', '型号', 100), ('Report_DinnerLast', 'Specification', '规格', 100),
+('Report_DinnerLast', 'LastTimes', '剩余次数', 90),
+('Report_DinnerCancel', 'CancelTime', '退办日期', 130), ('Report_DinnerCancel', 'AddTime', '办理日期', 130),
+('Report_DinnerCancel', 'CardId', '卡号', 90), ('Report_DinnerCancel', 'MemberName', '客户', 80),
+('Report_DinnerCancel', 'CarNo', '车牌', 80), ('Report_DinnerCancel', 'DinnerName', '套餐', 120),
+('Report_DinnerCancel', 'RealPay', '实付', 80), ('Report_DinnerCancel', 'CancelPay', '退款', 80),
+('Report_ProductSaleCount', 'ItemName', '商品/项目', 200), ('Report_ProductSaleCount', 'AllAmount', '数量', 80),
+('Report_ProductSaleCount', 'Average', '均价', 80), ('Report_ProductSaleCount', 'AllPrice', '金额', 90),
+('Report_ProductSaleCountItem', 'PayTime', '结算日期', 130), ('Report_ProductSaleCountItem', 'ItemName', '商品/项目', 200),
+('Report_ProductSaleCountItem', 'Type', '销售方式', 80), ('Report_ProductSaleCountItem', 'Price', '单价', 80),
+('Report_ProductSaleCountItem', 'Discount', '折扣', 60), ('Report_ProductSaleCountItem', 'Amount', '数量', 60),
+('Report_ProductSaleCountItem', 'AllPrice', '金额', 90),
+('Report_BorCount', 'Name', '员工', 100), ('Report_BorCount', 'Address', '地址', 160),
+('Report_BorCount', 'Mobile', '手机', 110), ('Report_BorCount', 'AllBor', '提成合计', 90),
+('Report_BorCountList', 'AdminName', '员工', 100), ('Report_BorCountList', 'ItemName', '商品/项目', 200),
+('Report_BorCountList', 'BroNum', '提成', 80), ('Report_BorCountList', 'PayTime', '结算日期', 130),
+('Report_StoreIOList', 'ProductNo', '编号', 80), ('Report_StoreIOList', 'ProductName', '商品', 130),
+('Report_StoreIOList', 'ProductModel', '型号', 80), ('Report_StoreIOList', 'Unit', '单位', 50),
+('Report_StoreIOList', 'BeginAmount', '期初数量', 70), ('Report_StoreIOList', 'BeginPrice', '期初金额', 70),
+('Report_StoreIOList', 'InAmount', '入库数量', 70), ('Report_StoreIOList', 'InPrice', '入库金额', 70),
+('Report_StoreIOList', 'OutAmount', '出库数量', 70), ('Report_StoreIOList', 'OutPrice', '出库金额', 70),
+('Report_StoreIOList', 'EndAmount', '期末数量', 70), ('Report_StoreIOList', 'EndPrice', '期末金额', 70),
+('Report_StoreIOItemList', 'AddTime', '日期', 130), ('Report_StoreIOItemList', 'Type', '类型', 50),
+('Report_StoreIOItemList', 'BuzType', '业务', 60), ('Report_StoreIOItemList', 'ProductName', '商品', 130),
+('Report_StoreIOItemList', 'Price', '单价', 70), ('Report_StoreIOItemList', 'Amount', '数量', 60),
+('Report_StoreIOItemList', 'AmountSumarize', '金额', 80), ('Report_StoreIOItemList', 'ProviderName', '供应商', 110),
+('Report_StoreIOItemList', 'ProductShopName', '店面', 100))
+SELECT 'dgvcol-' || c.BuzType || '-' || c.ColName, 'dgv-' || c.BuzType, c.ColName, c.ChnName, 30, c.ColWidth, 0, 1, 1,
+  1, 1, '', 0, 0, 1, 0 FROM c;
 
 -- == Text messages (issue 12) ==
 
