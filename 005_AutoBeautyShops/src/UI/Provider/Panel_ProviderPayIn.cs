@@ -46,6 +46,7 @@ namespace AutoBeautyShops.UI.Provider
             bC_DateGridView1.Dgv.BuzType = "ProviderNeedPayList";
             bC_DateGridView1.Dgv.DataQuery += this.DataQuery;
             bC_DateGridView1.Dgv.AfterColnumSet += this.AfterColnumSet;
+            bC_DateGridView1.Dgv.AfterDataQuery += this.RefreshNeedPay;
             bC_DateGridView1.Dgv.CellEndEdit += new DataGridViewCellEventHandler(Dgv_CellEndEdit);
         }
 
@@ -101,7 +102,6 @@ namespace AutoBeautyShops.UI.Provider
             {
                 col.ReadOnly = col.Name != "Pay";
             }
-            RefreshNeedPay();
         }
 
         void Dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
