@@ -12,7 +12,6 @@ namespace AutoBeautyShops.UI.Money.Account
     /// </summary>
     public partial class Frm_TranAccount : BC_DialogForm
     {
-        private B_Account b_Account = new B_Account();
         private B_Money b_Money = new B_Money();
         private Controls.B_Tree b_Tree = new Controls.B_Tree();
 
@@ -25,8 +24,10 @@ namespace AutoBeautyShops.UI.Money.Account
                 cob.SelfBindDisplayMember = "Name";
                 cob.SelfBindValueMember = "Id";
             }
-            cob_FromAccount.DataQuery += () => cob_FromAccount.QueryData = b_Account.GetList();
-            cob_ToAccount.DataQuery += () => cob_ToAccount.QueryData = b_Account.GetList();
+            // The two lists load at once on their own workers, so each reads through its own
+            // connection.
+            cob_FromAccount.DataQuery += () => cob_FromAccount.QueryData = new B_Account().GetList();
+            cob_ToAccount.DataQuery += () => cob_ToAccount.QueryData = new B_Account().GetList();
         }
 
         private void Frm_TranAccount_Load(object sender, EventArgs e)
