@@ -102,6 +102,16 @@ namespace Controls.DataGridView
         }
 
         /// <summary>
+        /// Null means no alternating style: .NET's getter then gives a fresh style, while Mono's
+        /// grid would paint the second row with the null and fail, so null becomes a fresh style.
+        /// </summary>
+        public new DataGridViewCellStyle AlternatingRowsDefaultCellStyle
+        {
+            get { return base.AlternatingRowsDefaultCellStyle; }
+            set { base.AlternatingRowsDefaultCellStyle = value ?? new DataGridViewCellStyle(); }
+        }
+
+        /// <summary>
         /// 正常模式下触发的自定义列名
         /// </summary>
         public string OpenColName
