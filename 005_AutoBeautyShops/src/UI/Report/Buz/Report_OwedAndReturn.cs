@@ -26,7 +26,7 @@ namespace AutoBeautyShops.UI.Report.Buz
             // A null member lists the debts of all customers; the list carries only MemberId, so
             // the customer's name is added here.
             DataTable dt = b_Member.GetMemberOwedList(null, from, to, "全部", cob_Shop1.SelectedValue.ToString(), "全部业务");
-            dt.Columns.Add("MemberName");
+            dt.Columns.Add("MemberName").SetOrdinal(0);
             foreach (DataRow row in dt.Rows)
             {
                 row["MemberName"] = b_Member.GetById(row["MemberId"].ToString()).Name;
