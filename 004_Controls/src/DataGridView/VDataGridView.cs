@@ -8,9 +8,9 @@ using System.ComponentModel;
 namespace Controls.DataGridView
 {
     /// <summary>
-    /// Grid that loads its data through a BackgroundWorker and, on the first bind only, applies the
-    /// stored column layout for its BuzType: header text, visibility, width, sort mode and decimal
-    /// format.
+    /// Grid that loads its data through a BackgroundWorker and, on the first bind (on Mono after
+    /// each bind), applies the stored column layout for its BuzType: header text, visibility,
+    /// width, sort mode and decimal format.
     /// </summary>
     public class VDataGridView : System.Windows.Forms.DataGridView
     {
@@ -194,8 +194,22 @@ namespace Controls.DataGridView
             this.RowStateChanged -= new DataGridViewRowStateChangedEventHandler(VDataGridView_RowStateChanged);
             this.DataSource = queryData;
 
-            if (IsFirstBind)
+            // Mono's grid makes its bound columns anew on each DataSource, where .NET keeps them:
+            // when no bound column carries its setting's Tag any more, the settings are applied
+            // again, with the handlers taken off first so that they are attached once.
+            int boundCols = 0, taggedCols = 0;
+            foreach (DataGridViewColumn col in Columns)
             {
+                if (col.IsDataBound)
+                {
+                    boundCols++;
+                    taggedCols += col.Tag != null ? 1 : 0;
+                }
+            }
+            if (IsFirstBind || boundCols > 0 && taggedCols == 0)
+            {
+                this.CellClick -= new DataGridViewCellEventHandler(VDataGridView_CellClick);
+                this.ColumnWidthChanged -= new DataGridViewColumnEventHandler(VDataGridView_ColumnWidthChanged);
                 // The settings row is looked up by BuzType; when none exists dgvCols stays null,
                 // and the foreach below throws on it.
                 E_DataGridView dgv = b_DataGridView.GetByUnqkey("BuzType", buzType);
