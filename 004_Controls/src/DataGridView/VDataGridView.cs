@@ -102,6 +102,16 @@ namespace Controls.DataGridView
         }
 
         /// <summary>
+        /// Null means no alternating style: .NET's getter then gives a fresh style, while Mono's
+        /// grid would paint the second row with the null and fail, so null becomes a fresh style.
+        /// </summary>
+        public new DataGridViewCellStyle AlternatingRowsDefaultCellStyle
+        {
+            get { return base.AlternatingRowsDefaultCellStyle; }
+            set { base.AlternatingRowsDefaultCellStyle = value ?? new DataGridViewCellStyle(); }
+        }
+
+        /// <summary>
         /// 正常模式下触发的自定义列名
         /// </summary>
         public string OpenColName
@@ -185,13 +195,15 @@ namespace Controls.DataGridView
             this.DataSource = queryData;
 
             // Mono makes new columns for every DataSource, and they lack the stored settings (no
-            // column has a Tag); the settings are then applied again.
-            bool isLayoutLost = Columns.Count > 0;
+            // bound column has a Tag; a column added in code keeps its own); the settings are
+            // then applied again.
+            int boundCols = 0, taggedCols = 0;
             foreach (DataGridViewColumn column in Columns)
             {
-                isLayoutLost = isLayoutLost && column.Tag == null;
+                boundCols += column.IsDataBound ? 1 : 0;
+                taggedCols += column.IsDataBound && column.Tag != null ? 1 : 0;
             }
-            if (IsFirstBind || isLayoutLost)
+            if (IsFirstBind || boundCols > 0 && taggedCols == 0)
             {
                 this.ColumnWidthChanged -= new DataGridViewColumnEventHandler(VDataGridView_ColumnWidthChanged);
                 // The settings row is looked up by BuzType; when none exists dgvCols stays null,
