@@ -10,7 +10,7 @@ namespace AutoBeautyShops.UI.Message
     public partial class Frm_Message : AutoBeautyShops.BuzControl.BC_DialogForm
     {
         BLL.B_Report b_Report = new BLL.B_Report();
-        DxtWS smws = new DxtWS();
+        WS_Message.DxtWS smws = new WS_Message.DxtWS();
         int charCount = 0;//字符长度
         int rows = 0;//接收列表行数
         /// <summary>
