@@ -102,6 +102,16 @@ namespace Controls.DataGridView
         }
 
         /// <summary>
+        /// Null means no alternating style: .NET's getter then gives a fresh style, while Mono's
+        /// grid would paint the second row with the null and fail, so null becomes a fresh style.
+        /// </summary>
+        public new DataGridViewCellStyle AlternatingRowsDefaultCellStyle
+        {
+            get { return base.AlternatingRowsDefaultCellStyle; }
+            set { base.AlternatingRowsDefaultCellStyle = value ?? new DataGridViewCellStyle(); }
+        }
+
+        /// <summary>
         /// 正常模式下触发的自定义列名
         /// </summary>
         public string OpenColName
@@ -184,8 +194,18 @@ namespace Controls.DataGridView
             this.RowStateChanged -= new DataGridViewRowStateChangedEventHandler(VDataGridView_RowStateChanged);
             this.DataSource = queryData;
 
-            if (IsFirstBind)
+            // Mono makes new columns for every DataSource, and they lack the stored settings (no
+            // bound column has a Tag; a column added in code keeps its own); the settings are
+            // then applied again.
+            int boundCols = 0, taggedCols = 0;
+            foreach (DataGridViewColumn column in Columns)
             {
+                boundCols += column.IsDataBound ? 1 : 0;
+                taggedCols += column.IsDataBound && column.Tag != null ? 1 : 0;
+            }
+            if (IsFirstBind || boundCols > 0 && taggedCols == 0)
+            {
+                this.ColumnWidthChanged -= new DataGridViewColumnEventHandler(VDataGridView_ColumnWidthChanged);
                 // The settings row is looked up by BuzType; when none exists dgvCols stays null,
                 // and the foreach below throws on it.
                 E_DataGridView dgv = b_DataGridView.GetByUnqkey("BuzType", buzType);
@@ -233,9 +253,13 @@ namespace Controls.DataGridView
                 }
 
                 // The handlers are attached only once, on the first bind; attaching them on every
-                // load would fire them several times per event.
-                IsFirstBind = false;
-                this.CellClick += new DataGridViewCellEventHandler(VDataGridView_CellClick);
+                // load would fire them several times per event. The width handler is attached
+                // after the stored widths are set, so they are not written back.
+                if (IsFirstBind)
+                {
+                    IsFirstBind = false;
+                    this.CellClick += new DataGridViewCellEventHandler(VDataGridView_CellClick);
+                }
                 this.ColumnWidthChanged += new DataGridViewColumnEventHandler(VDataGridView_ColumnWidthChanged);
 
                 if (AfterColnumSet != null)
