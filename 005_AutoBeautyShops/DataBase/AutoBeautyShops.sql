@@ -615,15 +615,16 @@ WHERE Id = 'bc6a202e-32d0-445b-8c57-5e9d0310bace'
    OR ParentId = 'bc6a202e-32d0-445b-8c57-5e9d0310bace'
    OR ParentId IN (SELECT Id FROM T_Tree WHERE ParentId = 'bc6a202e-32d0-445b-8c57-5e9d0310bace');
 
--- Settings. Global rows (IsGlobal '是', no ShopId): points rules and the supplier list scope.
+-- Settings. Global rows (IsGlobal '是', ShopId '' as the program writes them): points rules and
+-- the supplier list's scope.
 INSERT INTO T_Config (Id, Name, ChnName, Value1, Value2, Value3, Value4, Value5, ShopId, IsGlobal) VALUES
-('cfg-ConsumeToMark', 'ConsumeToMark', '消费转积分', '是', '1', '', '', '', NULL, '是'),
-('cfg-ConsumeDinnerToMark', 'ConsumeDinnerToMark', '办理套餐送积分', '是', '', '', '', '', NULL, '是'),
-('cfg-HaveDinnerMemberConsumeToMark', 'HaveDinnerMemberConsumeToMark', '办理过套餐的客户才消费转积分', '否', '', '', '', '', NULL, '是'),
-('cfg-HaveCardToMark', 'HaveCardToMark', '有会员卡的客户才消费转积分', '否', '', '', '', '', NULL, '是'),
-('cfg-HaveMarkToCash', 'HaveMarkToCash', '积分抵现金', '是', '', '', '', '', NULL, '是'),
-('cfg-MarkToCash', 'MarkToCash', '积分抵现金比例', '1', '', '', '', '', NULL, '是'),
-('cfg-IsMainProviderDescr', 'IsMainProviderDescr', '总店统一管理供应商', '是', '', '', '', '', NULL, '是');
+('cfg-ConsumeToMark', 'ConsumeToMark', '消费转积分', '是', '1', '', '', '', '', '是'),
+('cfg-ConsumeDinnerToMark', 'ConsumeDinnerToMark', '办理套餐送积分', '是', '', '', '', '', '', '是'),
+('cfg-HaveDinnerMemberConsumeToMark', 'HaveDinnerMemberConsumeToMark', '办理过套餐的客户才消费转积分', '否', '', '', '', '', '', '是'),
+('cfg-HaveCardToMark', 'HaveCardToMark', '有会员卡的客户才消费转积分', '否', '', '', '', '', '', '是'),
+('cfg-HaveMarkToCash', 'HaveMarkToCash', '积分抵现金', '是', '', '', '', '', '', '是'),
+('cfg-MarkToCash', 'MarkToCash', '积分抵现金比例', '1', '', '', '', '', '', '是'),
+('cfg-IsMainProviderDescr', 'IsMainProviderDescr', '总店统一管理供应商', '是', '', '', '', '', '', '是');
 
 -- Per-shop rows (IsGlobal '否'), here for the head shop; Frm_AddShop copies them to a new shop.
 INSERT INTO T_Config (Id, Name, ChnName, Value1, Value2, Value3, Value4, Value5, ShopId, IsGlobal) VALUES
@@ -639,34 +640,34 @@ INSERT INTO T_Config (Id, Name, ChnName, Value1, Value2, Value3, Value4, Value5,
 
 -- Lists (T_Combo): DisplayText is shown, Value1 is what the program stores and tests.
 INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
-('cmb-CustPayType-1', 'CustPayType', '现金', '现金', '', 1, '是', NULL),
-('cmb-CustPayType-2', 'CustPayType', '银行卡', '银行卡', '', 2, '是', NULL),
-('cmb-CustPayType-3', 'CustPayType', '充值卡', '充值卡', '', 3, '是', NULL),
-('cmb-CustPayType-4', 'CustPayType', '积分兑换', '积分兑换', '', 4, '是', NULL),
-('cmb-RemindType-1', 'RemindType', '每年', '每年', '', 1, '是', NULL),
-('cmb-RemindType-2', 'RemindType', '每月', '每月', '', 2, '是', NULL),
-('cmb-RemindType-3', 'RemindType', '每周', '每周', '', 3, '是', NULL),
-('cmb-RemindState-1', 'RemindState', '未联系', '未联系', '', 1, '是', NULL),
-('cmb-RemindState-2', 'RemindState', '已联系', '已联系', '', 2, '是', NULL),
-('cmb-WeekDay-1', 'WeekDay', '星期一', '1', '', 1, '是', NULL),
-('cmb-WeekDay-2', 'WeekDay', '星期二', '2', '', 2, '是', NULL),
-('cmb-WeekDay-3', 'WeekDay', '星期三', '3', '', 3, '是', NULL),
-('cmb-WeekDay-4', 'WeekDay', '星期四', '4', '', 4, '是', NULL),
-('cmb-WeekDay-5', 'WeekDay', '星期五', '5', '', 5, '是', NULL),
-('cmb-WeekDay-6', 'WeekDay', '星期六', '6', '', 6, '是', NULL),
-('cmb-WeekDay-7', 'WeekDay', '星期日', '7', '', 7, '是', NULL),
-('cmb-ProjectDinnerItemType-1', 'ProjectDinnerItemType', '计次', '计次', '', 1, '是', NULL),
-('cmb-ProjectDinnerItemType-2', 'ProjectDinnerItemType', '折扣', '折扣', '', 2, '是', NULL),
-('cmb-ProjectDinnerItemType-3', 'ProjectDinnerItemType', '免费', '免费', '', 3, '是', NULL),
-('cmb-ProjectDinnerItemType-4', 'ProjectDinnerItemType', '定价', '定价', '', 4, '是', NULL),
-('cmb-ProductDinnerItemType-1', 'ProductDinnerItemType', '折扣', '折扣', '', 1, '是', NULL),
-('cmb-ProductDinnerItemType-2', 'ProductDinnerItemType', '免费', '免费', '', 2, '是', NULL),
-('cmb-ProductDinnerItemType-3', 'ProductDinnerItemType', '定价', '定价', '', 3, '是', NULL),
-('cmb-DinnerItemLimitType-1', 'DinnerItemLimitType', '无限制', '无限制', '', 1, '是', NULL),
-('cmb-DinnerItemLimitType-2', 'DinnerItemLimitType', '每天', '每天', '', 2, '是', NULL),
-('cmb-DinnerItemLimitType-3', 'DinnerItemLimitType', '每周', '每周', '', 3, '是', NULL),
-('cmb-DinnerItemLimitType-4', 'DinnerItemLimitType', '每月', '每月', '', 4, '是', NULL),
-('cmb-DinnerItemLimitType-5', 'DinnerItemLimitType', '每年', '每年', '', 5, '是', NULL);
+('cmb-CustPayType-1', 'CustPayType', '现金', '现金', '', 1, '是', ''),
+('cmb-CustPayType-2', 'CustPayType', '银行卡', '银行卡', '', 2, '是', ''),
+('cmb-CustPayType-3', 'CustPayType', '充值卡', '充值卡', '', 3, '是', ''),
+('cmb-CustPayType-4', 'CustPayType', '积分兑换', '积分兑换', '', 4, '是', ''),
+('cmb-RemindType-1', 'RemindType', '每年', '每年', '', 1, '是', ''),
+('cmb-RemindType-2', 'RemindType', '每月', '每月', '', 2, '是', ''),
+('cmb-RemindType-3', 'RemindType', '每周', '每周', '', 3, '是', ''),
+('cmb-RemindState-1', 'RemindState', '未联系', '未联系', '', 1, '是', ''),
+('cmb-RemindState-2', 'RemindState', '已联系', '已联系', '', 2, '是', ''),
+('cmb-WeekDay-1', 'WeekDay', '星期一', '1', '', 1, '是', ''),
+('cmb-WeekDay-2', 'WeekDay', '星期二', '2', '', 2, '是', ''),
+('cmb-WeekDay-3', 'WeekDay', '星期三', '3', '', 3, '是', ''),
+('cmb-WeekDay-4', 'WeekDay', '星期四', '4', '', 4, '是', ''),
+('cmb-WeekDay-5', 'WeekDay', '星期五', '5', '', 5, '是', ''),
+('cmb-WeekDay-6', 'WeekDay', '星期六', '6', '', 6, '是', ''),
+('cmb-WeekDay-7', 'WeekDay', '星期日', '7', '', 7, '是', ''),
+('cmb-ProjectDinnerItemType-1', 'ProjectDinnerItemType', '计次', '计次', '', 1, '是', ''),
+('cmb-ProjectDinnerItemType-2', 'ProjectDinnerItemType', '折扣', '折扣', '', 2, '是', ''),
+('cmb-ProjectDinnerItemType-3', 'ProjectDinnerItemType', '免费', '免费', '', 3, '是', ''),
+('cmb-ProjectDinnerItemType-4', 'ProjectDinnerItemType', '定价', '定价', '', 4, '是', ''),
+('cmb-ProductDinnerItemType-1', 'ProductDinnerItemType', '折扣', '折扣', '', 1, '是', ''),
+('cmb-ProductDinnerItemType-2', 'ProductDinnerItemType', '免费', '免费', '', 2, '是', ''),
+('cmb-ProductDinnerItemType-3', 'ProductDinnerItemType', '定价', '定价', '', 3, '是', ''),
+('cmb-DinnerItemLimitType-1', 'DinnerItemLimitType', '无限制', '无限制', '', 1, '是', ''),
+('cmb-DinnerItemLimitType-2', 'DinnerItemLimitType', '每天', '每天', '', 2, '是', ''),
+('cmb-DinnerItemLimitType-3', 'DinnerItemLimitType', '每周', '每周', '', 3, '是', ''),
+('cmb-DinnerItemLimitType-4', 'DinnerItemLimitType', '每月', '每月', '', 4, '是', ''),
+('cmb-DinnerItemLimitType-5', 'DinnerItemLimitType', '每年', '每年', '', 5, '是', '');
 
 -- Warehouses of the head shop: Value1 names the T_ProductExt column that holds their stock.
 INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
@@ -880,27 +881,27 @@ INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visib
 ('dgv-StoreIOItemList-05', 'dgv-StoreIOItemList', 'AllPrice', '金额', 80, 5, 1, 1, 1);
 -- Lists read only by these screens: commission kinds, reminder-cycle units, stock-bill kinds.
 INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
-('cmb-BrokerageType-1', 'BrokerageType', '按比例', '按比例', '', 1, '是', NULL),
-('cmb-BrokerageType-2', 'BrokerageType', '按金额', '按金额', '', 2, '是', NULL),
-('cmb-CycleType-1', 'CycleType', '天', '天', '', 1, '是', NULL),
-('cmb-CycleType-2', 'CycleType', '月', '月', '', 2, '是', NULL),
-('cmb-CycleType-3', 'CycleType', '年', '年', '', 3, '是', NULL),
-('cmb-StoreInType-1', 'StoreInType', '进货', '进货', '', 1, '是', NULL),
-('cmb-StoreInType-2', 'StoreInType', '调拨调入', '调拨调入', '', 2, '是', NULL),
-('cmb-StoreInType-3', 'StoreInType', '报溢', '报溢', '', 3, '是', NULL),
-('cmb-StoreOutType-1', 'StoreOutType', '向供应商退货', '向供应商退货', '', 1, '是', NULL),
-('cmb-StoreOutType-2', 'StoreOutType', '调拨调出', '调拨调出', '', 2, '是', NULL),
-('cmb-StoreOutType-3', 'StoreOutType', '报损', '报损', '', 3, '是', NULL),
-('cmb-StoreIOListType-1', 'StoreIOListType', '全部出入库单', '全部出入库单', '', 1, '是', NULL),
-('cmb-StoreIOListType-2', 'StoreIOListType', '入库单', '入库单', '', 2, '是', NULL),
-('cmb-StoreIOListType-3', 'StoreIOListType', '出库单', '出库单', '', 3, '是', NULL),
-('cmb-StoreIOListType-4', 'StoreIOListType', '进货', '进货', '', 4, '是', NULL),
-('cmb-StoreIOListType-5', 'StoreIOListType', '调拨调入', '调拨调入', '', 5, '是', NULL),
-('cmb-StoreIOListType-6', 'StoreIOListType', '报溢', '报溢', '', 6, '是', NULL),
-('cmb-StoreIOListType-7', 'StoreIOListType', '向供应商退货', '向供应商退货', '', 7, '是', NULL),
-('cmb-StoreIOListType-8', 'StoreIOListType', '调拨调出', '调拨调出', '', 8, '是', NULL),
-('cmb-StoreIOListType-9', 'StoreIOListType', '报损', '报损', '', 9, '是', NULL),
-('cmb-StoreIOListType-10', 'StoreIOListType', '销售', '销售', '', 10, '是', NULL);
+('cmb-BrokerageType-1', 'BrokerageType', '按比例', '按比例', '', 1, '是', ''),
+('cmb-BrokerageType-2', 'BrokerageType', '按金额', '按金额', '', 2, '是', ''),
+('cmb-CycleType-1', 'CycleType', '天', '天', '', 1, '是', ''),
+('cmb-CycleType-2', 'CycleType', '月', '月', '', 2, '是', ''),
+('cmb-CycleType-3', 'CycleType', '年', '年', '', 3, '是', ''),
+('cmb-StoreInType-1', 'StoreInType', '进货', '进货', '', 1, '是', ''),
+('cmb-StoreInType-2', 'StoreInType', '调拨调入', '调拨调入', '', 2, '是', ''),
+('cmb-StoreInType-3', 'StoreInType', '报溢', '报溢', '', 3, '是', ''),
+('cmb-StoreOutType-1', 'StoreOutType', '向供应商退货', '向供应商退货', '', 1, '是', ''),
+('cmb-StoreOutType-2', 'StoreOutType', '调拨调出', '调拨调出', '', 2, '是', ''),
+('cmb-StoreOutType-3', 'StoreOutType', '报损', '报损', '', 3, '是', ''),
+('cmb-StoreIOListType-1', 'StoreIOListType', '全部出入库单', '全部出入库单', '', 1, '是', ''),
+('cmb-StoreIOListType-2', 'StoreIOListType', '入库单', '入库单', '', 2, '是', ''),
+('cmb-StoreIOListType-3', 'StoreIOListType', '出库单', '出库单', '', 3, '是', ''),
+('cmb-StoreIOListType-4', 'StoreIOListType', '进货', '进货', '', 4, '是', ''),
+('cmb-StoreIOListType-5', 'StoreIOListType', '调拨调入', '调拨调入', '', 5, '是', ''),
+('cmb-StoreIOListType-6', 'StoreIOListType', '报溢', '报溢', '', 6, '是', ''),
+('cmb-StoreIOListType-7', 'StoreIOListType', '向供应商退货', '向供应商退货', '', 7, '是', ''),
+('cmb-StoreIOListType-8', 'StoreIOListType', '调拨调出', '调拨调出', '', 8, '是', ''),
+('cmb-StoreIOListType-9', 'StoreIOListType', '报损', '报损', '', 9, '是', ''),
+('cmb-StoreIOListType-10', 'StoreIOListType', '销售', '销售', '', 10, '是', '');
 
 -- == Suppliers (issue 8) ==
 
@@ -962,13 +963,13 @@ INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visib
 ('dgv-ProviderPayRecordItemList-06', 'dgv-ProviderPayRecordItemList', 'Pay', '本次金额', 80, 6, 1, 1, 1);
 -- The kinds the payment-record screen filters by.
 INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
-('cmb-ProviderPayListType-1', 'ProviderPayListType', '全部收付款单', '全部收付款单', '', 1, '是', NULL),
-('cmb-ProviderPayListType-2', 'ProviderPayListType', '付款', '付款', '', 2, '是', NULL),
-('cmb-ProviderPayListType-3', 'ProviderPayListType', '预付款', '预付款', '', 3, '是', NULL),
-('cmb-ProviderPayListType-4', 'ProviderPayListType', '预付款退款', '预付款退款', '', 4, '是', NULL),
-('cmb-ProviderPayListType-5', 'ProviderPayListType', '收款', '收款', '', 5, '是', NULL),
-('cmb-ProviderPayListType-6', 'ProviderPayListType', '预收款', '预收款', '', 6, '是', NULL),
-('cmb-ProviderPayListType-7', 'ProviderPayListType', '预收款退款', '预收款退款', '', 7, '是', NULL);
+('cmb-ProviderPayListType-1', 'ProviderPayListType', '全部收付款单', '全部收付款单', '', 1, '是', ''),
+('cmb-ProviderPayListType-2', 'ProviderPayListType', '付款', '付款', '', 2, '是', ''),
+('cmb-ProviderPayListType-3', 'ProviderPayListType', '预付款', '预付款', '', 3, '是', ''),
+('cmb-ProviderPayListType-4', 'ProviderPayListType', '预付款退款', '预付款退款', '', 4, '是', ''),
+('cmb-ProviderPayListType-5', 'ProviderPayListType', '收款', '收款', '', 5, '是', ''),
+('cmb-ProviderPayListType-6', 'ProviderPayListType', '预收款', '预收款', '', 6, '是', ''),
+('cmb-ProviderPayListType-7', 'ProviderPayListType', '预收款退款', '预收款退款', '', 7, '是', '');
 
 -- == Packages (issue 9) ==
 -- Grid layouts of the package screens: T_DataGridView by BuzType, its columns in T_DataGridViewCol.
