@@ -56,6 +56,7 @@ namespace Tests
             Assert.Equal(4, new B_Combo().GetComboByBuzAndShopId("Pos", baseShop).Count);
             Assert.NotNull(new Data.B_Account().GetByUnqkey("Name", "现金").Id);
             Assert.NotNull(new B_Provider().GetNoneProviderId());
+            Assert.Single(new B_Fensabex().GetList());
             Assert.NotEmpty(new Data.B_Area().GetAreaByParentId("0").Rows);
             Assert.Equal(2, new Data.B_Area().GetAreaByParentId("44").Rows.Count);
         }

@@ -505,6 +505,9 @@ INSERT INTO T_Account (Id, Name, BankName, BankNo, AddTime, Money) VALUES
 INSERT INTO T_Provider (Id, TreeId, Name, Address, Tel, Mobile, OpenBank, BankCard, Fax, Remark, YuFu, YuShou, Qq, Email, Contact, ShopId, IsShop) VALUES
 ('4eeec596-79f8-4139-9d1c-378d78aecbc9', '187bd83a-0b19-4387-8d43-78f36f9f99b4', '无供应商', '', '', '', '', '', '', '', 0, 0, '', '', '', '4031aa89-3a75-4a9e-841c-968347bf7737', '否');
 
+-- The enterprise account (Frm_Login reads the first row; none, and text messages are refused).
+INSERT INTO T_Fensabex (Id, FensabexUser, Pass) VALUES ('fensabex', '13800000000', '');
+
 -- Tree roots: VTreeView and the BLL find a root by RootType; ordinary nodes have RootType ''.
 INSERT INTO T_Tree (Id, ParentId, RootType, Flag, Name) VALUES
 ('9d53917a-163c-4bcf-965d-67dbbc835100', '0', 'Money', '1', '收支项目'),
