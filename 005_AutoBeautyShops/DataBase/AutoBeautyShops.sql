@@ -1014,5 +1014,12 @@ SELECT 'dgvcol-' || c.BuzType || '-' || c.ColName, 'dgv-' || c.BuzType, c.ColNam
   1, 1, '', 0, 0, 1, 0 FROM c;
 
 -- == Text messages (issue 12) ==
+-- The recipients list of Frm_Message (B_Report.GetSendMessageList: Descr, Phone), filled by its
+-- import buttons.
+INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
+('dgv-SendMessageList', '接收对象列表', 'SendMessageList', '接收对象列表');
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES
+('dgvc-SendMessageList-Descr', 'dgv-SendMessageList', 'Descr', '接收对象', 30, 400, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgvc-SendMessageList-Phone', 'dgv-SendMessageList', 'Phone', '手机号码', 30, 150, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
 -- == The start (issue 13) ==

@@ -151,8 +151,9 @@ namespace AutoBeautyShops.UI.Message
         {
             if (this.bC_DateGridView1.Dgv.SelectedRows.Count > 0)
             {
-                // Only the first selected row is removed.
-                this.bC_DateGridView1.Dgv.Rows.Remove(this.bC_DateGridView1.Dgv.SelectedRows[0]);
+                // Only the first selected row is removed, from the bound table (the grid follows; Mono's
+                // Rows.Remove on a bound grid leaves the table as it was and hides the last row).
+                ((DataRowView)this.bC_DateGridView1.Dgv.SelectedRows[0].DataBoundItem).Delete();
                 CountNeed();
                 bC_DateGridView1.RefreshRowCountLable();
             }
