@@ -86,15 +86,13 @@ namespace Tests
         }
 
         // Frm_Message drives its own handlers (private, so through reflection), as its buttons do.
-        [Fact(Skip = "Frm_Message comes into the build with Frm_Main (issue 13): remove this Skip then")]
+        [Fact]
         public void SendPastTheBalanceIsRefusedAndOneWithinItGoes()
         {
             TestDb.Fresh();
-            Assembly app = typeof(DxtWS).Assembly;
-            Type main = app.GetType("AutoBeautyShops.UI.Frm_Main");
-            main.GetField("FensabexUser").SetValue(null, "shop");
-            main.GetField("CurrentShop").SetValue(null, new E_Shop { Name = "总店" });
-            Form form = (Form) Activator.CreateInstance(app.GetType("AutoBeautyShops.UI.Message.Frm_Message"));
+            AutoBeautyShops.UI.Frm_Main.FensabexUser = "shop";
+            AutoBeautyShops.UI.Frm_Main.CurrentShop = new E_Shop { Name = "总店" };
+            Form form = new AutoBeautyShops.UI.Message.Frm_Message();
             Func<string, object> field = name => form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
             ((DxtWS) field("smws")).Url = url;
             Controls.DataGridView.VDataGridView dgv = ((AutoBeautyShops.BuzControl.BC_DateGridView) field("bC_DateGridView1")).Dgv;
