@@ -63,10 +63,13 @@ namespace AutoBeautyShops.UI.Bill
             dgv_Item.Dgv.CellEndEdit += (s, e) => Count();
             dgv_Item.Dgv.DataError += Dgv_DataError;
 
+            // 双击加入，不可编辑（可编辑时双击当前行只进入编辑）
+            dgv_Select.Dgv.ReadOnly = true;
             dgv_Select.Dgv.BuzType = "BillItemSelectList";
             dgv_Select.Dgv.DataQuery += SelectDataQuery;
             dgv_Select.Dgv.CellDoubleClick += Select_CellDoubleClick;
 
+            dgv_Dinner.Dgv.ReadOnly = true;
             dgv_Dinner.Dgv.BuzType = "BillDinnerItemList";
             dgv_Dinner.Dgv.DataQuery += DinnerDataQuery;
             dgv_Dinner.Dgv.CellDoubleClick += Dinner_CellDoubleClick;
@@ -255,7 +258,8 @@ namespace AutoBeautyShops.UI.Bill
             row["ProductId"] = productId;
             row["ItemName"] = (product.Name + " " + product.Model + " " + product.Specification).Trim();
             row["Type"] = "折扣";
-            row["Price"] = product.SalePrice;
+            // 服务项目按项目价格收费，商品按销售单价
+            row["Price"] = product.IsProject == "是" ? product.ProjectPrice : product.SalePrice;
             row["Discount"] = 1;
             row["Amount"] = 1;
             row["IsGift"] = "否";
@@ -321,7 +325,9 @@ namespace AutoBeautyShops.UI.Bill
 
         private string SelectedItemId()
         {
-            return dgv_Item.Dgv.SelectedRows.Count > 0 ? dgv_Item.Dgv.SelectedRows[0].Cells["Id"].Value.ToString() : null;
+            // 删除行的过程中选中行已无值
+            return dgv_Item.Dgv.SelectedRows.Count > 0 && dgv_Item.Dgv.SelectedRows[0].Cells["Id"].Value != null
+                ? dgv_Item.Dgv.SelectedRows[0].Cells["Id"].Value.ToString() : null;
         }
 
         private void ShowWorkers()
