@@ -77,6 +77,8 @@ namespace AutoBeautyShops.Printer
             printDialog1.Document = printDocument1;
             if (printDialog1.ShowDialog() == DialogResult.OK)
             {
+                // 预览用过文档后打印控制器可能仍是预览的（Mono不还原），打印时用标准控制器
+                printDocument1.PrintController = new StandardPrintController();
                 printDocument1.Print();
             }
         }
