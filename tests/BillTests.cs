@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using AutoBeautyShops.BuzControl;
+using AutoBeautyShops.UI;
+using AutoBeautyShops.UI.Bill;
 using BLL;
 using Entity;
 using Xunit;
@@ -236,6 +241,64 @@ namespace Tests
             Assert.Equal(2, list("全部", "'" + BillTree + "','" + wash.Id + "'", "全部", "粤A1").Rows.Count);
             Assert.Empty(list("全部", "", "开单时间", "A002").Rows);
             Assert.Equal(10m, Convert.ToDecimal(list("已结算", "", "开单时间", "").Rows[0]["AllOwed"]));
+        }
+
+        [Fact]
+        public void AServiceEntersTheBillAtItsProjectPriceAndAProductAtItsSalePrice()
+        {
+            // A service's SalePrice is its hourly rate (工时单价); what the customer pays is 项目价格.
+            B_ProductExt b_ProductExt = new B_ProductExt();
+            E_ProductExt ext = b_ProductExt.GetByUnqkey("ProductId", projectId);
+            ext.ProjectPrice = 45;
+            b_ProductExt.Update(ext);
+            Assert.True(new Frm_Login().Login(Shop, Admin, "123456"));
+            using (Frm_AddBill form = new Frm_AddBill { MemberId = memberId })
+            {
+                form.Show();
+                MethodInfo addItem = typeof(Frm_AddBill).GetMethod("AddItem", BindingFlags.Instance | BindingFlags.NonPublic);
+                addItem.Invoke(form, new object[] { projectId, null });
+                addItem.Invoke(form, new object[] { productId, null });
+                DataTable items = (DataTable)typeof(Frm_AddBill).GetField("dt_Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Assert.Equal(45m, items.Rows[0]["Price"]);
+                Assert.Equal(20m, items.Rows[1]["Price"]);
+            }
+        }
+
+        [Fact]
+        public void ABillWhoseDebtHasARepaymentIsNotCancelled()
+        {
+            Assert.True(new Frm_Login().Login(Shop, Admin, "123456"));
+            E_Bill bill = SaveBill(BillTree);
+            Settle(bill);
+            new B_MemberReturnMoneyItem().Add(new E_MemberReturnMoneyItem { Id = Guid.NewGuid().ToString(), ReturnId = Guid.NewGuid().ToString(), ObjectId = bill.Id, ReturnMoney = 4 });
+            Panel_Bill panel = new Panel_Bill();
+            BC_DateGridView list = (BC_DateGridView)typeof(Panel_Bill).GetField("dgv_BillList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+            using (Form form = new Form())
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while (list.Dgv.SelectedRows.Count == 0 && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+                // 撤销单据: a timer answers the message box and notes its caption.
+                List<string> boxes = new List<string>();
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms)
+                    {
+                        if (box.Modal) { boxes.Add(box.Text); box.DialogResult = DialogResult.Yes; return; }
+                    }
+                };
+                answer.Start();
+                typeof(Panel_Bill).GetMethod("btn_CancelBill_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { null, EventArgs.Empty });
+                answer.Stop();
+                Assert.Equal(new[] { "提示" }, boxes);
+            }
+            Assert.True(new B_Bill().IsExsist("Id", bill.Id));
+            Assert.Equal(10, Member().OwedMoney);
         }
     }
 }

@@ -16,8 +16,11 @@ namespace AutoBeautyShops.UI.Bill
     {
         B_Bill b_Bill = new B_Bill();
         B_BillItem b_BillItem = new B_BillItem();
+        B_MemberReturnMoneyItem b_MemberReturnMoneyItem = new B_MemberReturnMoneyItem();
         // 明细表查询的单据，选中行变化时在界面线程里记下
         string selectedBillId = "";
+        // 明细表最近一次查询的单据；重新绑定列表时明细查询可能用了旧的选中行，完成后再查
+        string queriedBillId = "";
 
         public Panel_Bill()
         {
@@ -32,6 +35,7 @@ namespace AutoBeautyShops.UI.Bill
             dgv_BillList.Dgv.SelectionChanged += Dgv_SelectionChanged;
             dgv_BillItemList.Dgv.BuzType = "BillItemList";
             dgv_BillItemList.Dgv.DataQuery += BillItemDataQuery;
+            dgv_BillItemList.Dgv.AfterDataQuery += () => { if (queriedBillId != selectedBillId) dgv_BillItemList.Dgv.Query(); };
 
             // 选择器自己打开开单窗口，之后刷新单据列表
             panel_BillMemberSelector1.btn_AddBill.Click += btn_AddBill_Click;
@@ -91,7 +95,8 @@ namespace AutoBeautyShops.UI.Bill
 
         private void BillItemDataQuery()
         {
-            dgv_BillItemList.Dgv.QueryData = b_BillItem.GetBillItemList(selectedBillId);
+            queriedBillId = selectedBillId;
+            dgv_BillItemList.Dgv.QueryData = b_BillItem.GetBillItemList(queriedBillId);
         }
 
         private DataGridViewRow SelectedBill()
@@ -165,6 +170,12 @@ namespace AutoBeautyShops.UI.Bill
             if (!SysPowerManager.IsHavePower(SysPowerManager.撤销单据))
             {
                 SysPowerManager.NoThisPower();
+                return;
+            }
+            // 欠款已有还款的单据撤销后客户欠款会成负数
+            if (SelectedBill() != null && b_MemberReturnMoneyItem.IsExsist("ObjectId", SelectedBill().Cells["Id"].Value.ToString()))
+            {
+                MessageBox.Show("该单据的欠款已有还款，请先删除还款记录", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (SelectedBill() != null && MessageBox.Show("确定要撤销该单据", "询问", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
