@@ -186,6 +186,7 @@ namespace AutoBeautyShops.UI.Dinner
             // 
             // dtp_EndTime
             // 
+            this.dtp_EndTime.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_EndTime.Location = new System.Drawing.Point(85, 76);
             this.dtp_EndTime.Name = "dtp_EndTime";
             this.dtp_EndTime.Size = new System.Drawing.Size(140, 21);
