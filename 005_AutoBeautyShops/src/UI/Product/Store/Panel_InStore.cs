@@ -38,6 +38,7 @@ namespace AutoBeautyShops.UI.Product.Store
             cob_Product.SelfBindValueMember = "Id";
             cob_Product.DataQuery += this.ProductQuery;
             cob_Product.SelectedIndexChanged += new EventHandler(cob_Product_SelectedIndexChanged);
+            cob_Product.AfterDataBind += () => cob_Product_SelectedIndexChanged(cob_Product, EventArgs.Empty);
         }
 
         private void Panel_InStore_Load(object sender, EventArgs e)
