@@ -240,7 +240,12 @@ namespace AutoBeautyShops.UI.Provider
             TabPage tab = this.Parent as TabPage;
             if (tab != null && tab.Parent is TabControl)
             {
-                ((TabControl)tab.Parent).TabPages.Remove(tab);
+                // Show another tab first: under Mono, removing the shown tab while a box in it has
+                // the focus leaves a stale SelectedIndex and the TabControl no longer paints (Mono
+                // also moves a page to the front of TabPages when it is brought to front).
+                TabControl tabControl = (TabControl)tab.Parent;
+                tabControl.SelectedIndex = tabControl.TabPages.IndexOf(tab) == 0 ? 1 : 0;
+                tabControl.TabPages.Remove(tab);
                 tab.Dispose();
             }
         }
