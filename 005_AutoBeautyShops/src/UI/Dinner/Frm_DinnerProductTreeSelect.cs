@@ -506,6 +506,7 @@ namespace AutoBeautyShops.UI.Dinner
             // Columns are Id, name and rate, in that order; every new row starts with a rate of 1
             // until staff edit it.
             bC_DateGridView2.Dgv.Rows.Add(node.Id, node.Text, 1);
+            bC_DateGridView2.RefreshRowCountLable();
             #endregion
         }
 

@@ -184,7 +184,10 @@ namespace AutoBeautyShops.UI.Member
                 string id = this.bC_DateGridView1.Dgv.SelectedRows[0].Cells["Id"].Value.ToString();
                 Dinner.Frm_SaleDinner frm = new Dinner.Frm_SaleDinner();
                 frm.MemberId = id;
-                frm.ShowDialog();
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    bC_DateGridView1.Dgv.Query();
+                }
             }
         }
 

@@ -258,10 +258,12 @@ namespace AutoBeautyShops.UI.Setting.DataImport
             // The selected workbook becomes the grid's data source. Its column headers are the
             // names bw_DoWork looks up.
             bC_DateGridView1.Dgv.DataSource = b_ImportData.GetExcelDataToTable(openFileDialog1.FileName);
+            bC_DateGridView1.RefreshRowCountLable();
         }
         private void vButton2_Click(object sender, EventArgs e)
         {
             this.bC_DateGridView1.Dgv.DataSource = null;
+            this.bC_DateGridView1.RefreshRowCountLable();
         }
 
         #region 窗体设计器生成的代码
