@@ -194,7 +194,9 @@ namespace Controls.TreeView
 
             preNode = this.SelectedNode;
             preNode.BackColor = Color.FromArgb(255, 49, 106, 197);
-            preNode.ForeColor = Color.White;
+            // Mono paints the selected node on the tree's BackColor, not the node's, so white text
+            // would vanish there.
+            preNode.ForeColor = Type.GetType("Mono.Runtime") == null ? Color.White : Color.Black;
 
         }
 

@@ -108,7 +108,7 @@ namespace AutoBeautyShops.BuzControl
             // BC_Tree
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.vTreeView1);
             this.Controls.Add(this.panel1);
             this.Name = "BC_Tree";
