@@ -137,10 +137,9 @@ namespace AutoBeautyShops.UI.Member
                 string id = this.bC_DateGridView1.Dgv.SelectedRows[0].Cells["Id"].Value.ToString();
                 Member.MemberInfo.Frm_MemberInfo frm = new Member.MemberInfo.Frm_MemberInfo();
                 frm.MemberId = id;
-                if (frm.ShowDialog() == DialogResult.OK)
-                {
-                    bC_DateGridView1.Dgv.Query();
-                }
+                // The details window closes without a result; what was changed in it is shown.
+                frm.ShowDialog();
+                bC_DateGridView1.Dgv.Query();
             }
         }
 
@@ -184,7 +183,10 @@ namespace AutoBeautyShops.UI.Member
                 string id = this.bC_DateGridView1.Dgv.SelectedRows[0].Cells["Id"].Value.ToString();
                 Dinner.Frm_SaleDinner frm = new Dinner.Frm_SaleDinner();
                 frm.MemberId = id;
-                frm.ShowDialog();
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    bC_DateGridView1.Dgv.Query();
+                }
             }
         }
 
