@@ -289,7 +289,8 @@ namespace Tests
             b_DinnerSale.CancelDinnerSale(sale);
             Assert.Equal("已退办", b_DinnerSale.GetById(sale.Id).State);
             Assert.Equal(0, b_DinnerSale.GetMemberDinnerItem(sale.Id, Shop).Rows.Count);
-            Assert.Contains(new B_Money().GetListByUnqkey("ObjectId", sale.Id), m => m.Type == "支出" && m.Money == 100);
+            string cash = new Data.B_Account().GetByUnqkey("Name", "现金").Id;
+            Assert.Contains(new B_Money().GetListByUnqkey("ObjectId", sale.Id), m => m.Type == "支出" && m.Money == 100 && m.AccountId == cash);
 
             Assert.True(b_DinnerSale.IsCanDeleteDinnerSale(sale.Id));
             b_DinnerSale.DeleteDinnerSale(sale.Id);

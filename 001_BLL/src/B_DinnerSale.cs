@@ -142,6 +142,9 @@ namespace BLL
                 E_Money e_Money = new E_Money();
                 e_Money.Id = Guid.NewGuid().ToString();
                 e_Money.Money = e_DinnerSale.CancelPay;
+                // The refund is paid out in cash; without an account the money list, which joins
+                // T_Account, never shows it.
+                e_Money.AccountId = ((E_Account)sqlh.GetByUnq<E_Account>("Name", new DbParam("Name", DbType.String, 200, "现金"))).Id;
                 // The refund goes under the "khttc" category. The cast fails and rolls back if
                 // that category is missing.
                 e_Money.TreeId = ((E_Tree)sqlh.GetByUnq<E_Tree>("RootType", new DbParam("RootType", DbType.String, 200, "khttc"))).Id;
