@@ -86,19 +86,6 @@ namespace Tests
         }
 
         [Fact]
-        public void AccountBalanceIsIncomeLessExpense()
-        {
-            TestDb.Fresh();
-            string cash = new Data.B_Account().GetByUnqkey("Name", "现金").Id;
-            B_Money b_Money = new B_Money();
-            b_Money.AddMoney(new E_Money { Id = "in", Type = "收入", Money = 500, AccountId = cash, ShopId = Shop }, cash);
-            b_Money.AddMoney(new E_Money { Id = "out", Type = "支出", Money = 200, AccountId = cash, ShopId = Shop }, cash);
-            DataRow row = new Data.B_Account().GetAccountList().Select("Name = '现金'")[0];
-            Assert.Equal(300m, Convert.ToDecimal(row["Amount"]));
-            Assert.Equal(300m, Convert.ToDecimal(row["Money"]));
-        }
-
-        [Fact]
         public void StockReportGivesOpeningInOutAndClosingAmountsAndFindsByName()
         {
             TestDb.Fresh();

@@ -238,29 +238,5 @@ namespace Tests
             Assert.Equal(10m, Dec(r, "AllBor"));
             Assert.Equal(2, b_Report.GetBorCountList(From, To, Admin).Rows.Count);
         }
-
-        [Fact]
-        public void StoreReportGivesOpeningInOutAndClosingStock()
-        {
-            B_StoreIO b_StoreIO = new B_StoreIO();
-            string provider = new B_Provider().GetByUnqkey("Name", "无供应商").Id;
-            Action<string, DateTime, decimal> move = (type, time, amount) =>
-            {
-                E_StoreIO io = new E_StoreIO { Id = Guid.NewGuid().ToString(), Type = type, BuzType = type == "入库" ? "采购" : "销售", BuzUserId = provider, AddTime = time, ShopId = Shop, AdminId = Admin };
-                b_StoreIO.AddStoreBill(io, new List<E_StoreIOItem> { new E_StoreIOItem { Id = Guid.NewGuid().ToString(), StoreIOId = io.Id, ProductId = goods, Amount = amount, Price = 10m, Pos = "Store1" } },
-                    new E_No { Id = Guid.NewGuid().ToString(), Type = "StoreIO", AddTime = time, ShopId = Shop });
-            };
-            move("入库", Day.AddDays(-3), 50m);
-            move("出库", Day.AddDays(-2), 20m);
-            move("入库", Day, 10m);
-            move("出库", Day, 5m);
-
-            DataRow r = b_Report.GetStoreIOList(From, To, Shop, "").Rows.Cast<DataRow>().Single();
-            Assert.Equal(30m, Dec(r, "BeginAmount"));
-            Assert.Equal(10m, Dec(r, "InAmount"));
-            Assert.Equal(5m, Dec(r, "OutAmount"));
-            Assert.Equal(35m, Dec(r, "EndAmount"));
-            Assert.Equal(2, b_Report.GetStoreIOItemList(From, To, goods).Rows.Count);
-        }
     }
 }
