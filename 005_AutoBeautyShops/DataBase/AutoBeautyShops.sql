@@ -170,18 +170,18 @@ CREATE TABLE T_DataGridViewCol (
   DgvId TEXT,
   ColName TEXT,
   ChnName TEXT,
-  Minsize INT,
+  Minsize INT DEFAULT 0,
   ColWidth INT,
   Seq INT,
   Visible BOOLEAN,
   Sortble BOOLEAN,
   IsCustView BOOLEAN,
-  IsCanNull BOOLEAN,
-  DataType TEXT,
-  MinValue INT,
-  MaxValue DECIMAL,
-  IsExcelExport BOOLEAN,
-  IsExcelCount BOOLEAN
+  IsCanNull BOOLEAN DEFAULT 1,
+  DataType TEXT DEFAULT '',
+  MinValue INT DEFAULT 0,
+  MaxValue DECIMAL DEFAULT 0,
+  IsExcelExport BOOLEAN DEFAULT 1,
+  IsExcelCount BOOLEAN DEFAULT 0
 );
 CREATE TABLE T_Dinner (
   Id TEXT PRIMARY KEY,
