@@ -33,6 +33,18 @@ namespace AutoBeautyShops.UI
             cob_Shop.ValueMember = "Id";
             cob_Shop.SelectedIndexChanged += new EventHandler(cob_Shop_SelectedIndexChanged);
             cob_Shop_SelectedIndexChanged(cob_Shop, e);
+            this.VisibleChanged += new EventHandler(Frm_Login_VisibleChanged);
+        }
+
+        /// <summary>
+        /// Back from 切换用户: shops added meanwhile are listed too.
+        /// </summary>
+        private void Frm_Login_VisibleChanged(object sender, EventArgs e)
+        {
+            if (this.Visible)
+            {
+                cob_Shop.DataSource = b_Shop.GetList();
+            }
         }
 
         /// <summary>
