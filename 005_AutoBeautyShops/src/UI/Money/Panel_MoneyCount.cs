@@ -15,6 +15,7 @@ namespace AutoBeautyShops.UI.Money
             bC_DateGridView1.Dgv.DataQuery += new Controls.DataGridView.VDataGridView.DelegateDataQuery(DataQuery);
             bC_DateGridView1.Dgv.AfterDataQuery += new Controls.DataGridView.VDataGridView.DelegateAfterDataQuery(AfterDataQuery);
             bC_DateGridView1.CountInfo.Visible = false;
+            cob_Shop1.Cob.AfterDataBind += bC_DateGridView1.Dgv.Query;
         }
         BLL.B_Money b_Money = new BLL.B_Money();
         /// <summary>
@@ -61,10 +62,9 @@ namespace AutoBeautyShops.UI.Money
 
         private void Panel_MoneyCount_Load(object sender, EventArgs e)
         {
-            // The shop list is filled before the first query because DataQuery reads its selected
-            // value.
+            // The first query runs once the shop list is bound (AfterDataBind), because DataQuery
+            // reads its selected value.
             this.cob_Shop1.Query();
-            this.bC_DateGridView1.Dgv.Query();
         }
 
         private void vButton1_Click(object sender, EventArgs e)
