@@ -98,6 +98,7 @@ namespace AutoBeautyShops.UI.Money
         {
             E_Money money = new E_Money();
             money.Id = Guid.NewGuid().ToString();
+            money.AdminId = Frm_Main.CurrentAdmin.Id;
             if (ReadForm(money))
             {
                 b_Money.AddMoney(money, money.AccountId);

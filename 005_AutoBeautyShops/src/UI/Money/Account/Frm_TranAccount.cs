@@ -65,6 +65,7 @@ namespace AutoBeautyShops.UI.Money.Account
         {
             E_Money money = new E_Money();
             money.Id = Guid.NewGuid().ToString();
+            money.AdminId = Frm_Main.CurrentAdmin.Id;
             money.TreeId = treeId;
             money.Type = type;
             money.Money = value;
