@@ -136,6 +136,12 @@ namespace Tests
             Assert.DoesNotContain(Receives(), r => r.Contains(removed));
             Assert.Equal("0", ((Control) field("lb_LastMessage")).Text);
             Assert.Equal("10", ((Control) field("lb_HasSend")).Text);
+
+            // 清空列表: the estimate is counted again once the emptied list is back.
+            Invoke(form, "vButton6_Click");
+            end = DateTime.Now.AddSeconds(20);
+            while (dgv.Rows.Count > 0 && DateTime.Now < end) { Application.DoEvents(); }
+            Assert.Equal(0, (int) field("need"));
             form.Close();
         }
     }

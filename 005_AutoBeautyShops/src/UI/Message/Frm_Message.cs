@@ -28,6 +28,7 @@ namespace AutoBeautyShops.UI.Message
             this.tb_Content.TextChanged += new EventHandler(vTextBox1_TextChanged);
             bC_DateGridView1.Dgv.BuzType = "SendMessageList";
             bC_DateGridView1.Dgv.DataQuery += new Controls.DataGridView.VDataGridView.DelegateDataQuery(DataQuery);
+            bC_DateGridView1.Dgv.AfterDataQuery += new Controls.DataGridView.VDataGridView.DelegateAfterDataQuery(AfterDataQuery);
         }
 
         private void DataQuery()
@@ -36,7 +37,7 @@ namespace AutoBeautyShops.UI.Message
         }
         private void AfterDataQuery()
         {
-
+            CountNeed();
         }
 
         private void vTextBox1_TextChanged(object sender, EventArgs e)
@@ -142,9 +143,8 @@ namespace AutoBeautyShops.UI.Message
 
         private void vButton6_Click(object sender, EventArgs e)
         {
-            // Re-queries the list and then recounts, so the estimate matches the emptied grid.
+            // Re-queries the list; AfterDataQuery recounts once the emptied list is back.
             bC_DateGridView1.Dgv.Query();
-            CountNeed();
         }
 
         private void vButton5_Click(object sender, EventArgs e)
