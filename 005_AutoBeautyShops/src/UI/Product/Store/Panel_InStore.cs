@@ -180,6 +180,9 @@ namespace AutoBeautyShops.UI.Product.Store
             TabPage tab = this.Parent as TabPage;
             if (tab != null && tab.Parent is TabControl)
             {
+                // Mono breaks the whole TabControl (and input to the main window) when the selected
+                // page is removed, so the first page is selected before.
+                ((TabControl)tab.Parent).SelectedIndex = 0;
                 ((TabControl)tab.Parent).TabPages.Remove(tab);
                 tab.Dispose();
             }
