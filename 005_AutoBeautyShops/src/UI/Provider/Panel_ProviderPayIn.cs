@@ -240,6 +240,8 @@ namespace AutoBeautyShops.UI.Provider
             TabPage tab = this.Parent as TabPage;
             if (tab != null && tab.Parent is TabControl)
             {
+                // As in the stock bill: under Mono the selected page may not be removed.
+                ((TabControl)tab.Parent).SelectedIndex = 0;
                 ((TabControl)tab.Parent).TabPages.Remove(tab);
                 tab.Dispose();
             }
