@@ -8,5 +8,9 @@ namespace AutoBeautyShops.BuzControl
     /// </summary>
     public class BC_DialogForm : Form
     {
+        public BC_DialogForm()
+        {
+            this.StartPosition = FormStartPosition.CenterScreen;
+        }
     }
 }
