@@ -170,18 +170,18 @@ CREATE TABLE T_DataGridViewCol (
   DgvId TEXT,
   ColName TEXT,
   ChnName TEXT,
-  Minsize INT,
+  Minsize INT DEFAULT 0,
   ColWidth INT,
   Seq INT,
   Visible BOOLEAN,
   Sortble BOOLEAN,
   IsCustView BOOLEAN,
-  IsCanNull BOOLEAN,
-  DataType TEXT,
-  MinValue INT,
-  MaxValue DECIMAL,
-  IsExcelExport BOOLEAN,
-  IsExcelCount BOOLEAN
+  IsCanNull BOOLEAN DEFAULT 1,
+  DataType TEXT DEFAULT '',
+  MinValue INT DEFAULT 0,
+  MaxValue DECIMAL DEFAULT 0,
+  IsExcelExport BOOLEAN DEFAULT 1,
+  IsExcelCount BOOLEAN DEFAULT 0
 );
 CREATE TABLE T_Dinner (
   Id TEXT PRIMARY KEY,
@@ -977,50 +977,50 @@ INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGloba
 -- == Packages (issue 9) ==
 -- Grid layouts of the package screens: T_DataGridView by BuzType, its columns in T_DataGridViewCol.
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerList', '套餐列表', 'DinnerList', '套餐列表');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Name', 'dgv-DinnerList', 'Name', '套餐名称', 150, 1, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-TreeName', 'dgv-DinnerList', 'TreeName', '套餐分类', 100, 2, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Price', 'dgv-DinnerList', 'Price', '套餐价格', 80, 3, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-EffectTime', 'dgv-DinnerList', 'EffectTime', '有效期', 60, 4, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-EffectType', 'dgv-DinnerList', 'EffectType', '期限单位', 60, 5, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Mark', 'dgv-DinnerList', 'Mark', '办理积分', 70, 6, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Remark', 'dgv-DinnerList', 'Remark', '备注', 200, 7, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-AddTime', 'dgv-DinnerList', 'AddTime', '添加时间', 130, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Name', 'dgv-DinnerList', 'Name', '套餐名称', 30, 150, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-TreeName', 'dgv-DinnerList', 'TreeName', '套餐分类', 30, 100, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Price', 'dgv-DinnerList', 'Price', '套餐价格', 30, 80, 3, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-EffectTime', 'dgv-DinnerList', 'EffectTime', '有效期', 30, 60, 4, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-EffectType', 'dgv-DinnerList', 'EffectType', '期限单位', 30, 60, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Mark', 'dgv-DinnerList', 'Mark', '办理积分', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Remark', 'dgv-DinnerList', 'Remark', '备注', 30, 200, 7, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-AddTime', 'dgv-DinnerList', 'AddTime', '添加时间', 30, 130, 8, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerItemList', '套餐优惠明细', 'DinnerItemList', '套餐优惠明细');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Type', 'dgv-DinnerItemList', 'Type', '优惠方式', 80, 1, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Descr', 'dgv-DinnerItemList', 'Descr', '优惠说明', 300, 2, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Times', 'dgv-DinnerItemList', 'Times', '次数', 50, 3, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Discount', 'dgv-DinnerItemList', 'Discount', '折扣率', 60, 4, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-LowestPrice', 'dgv-DinnerItemList', 'LowestPrice', '定价', 60, 5, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-TimeLimitType', 'dgv-DinnerItemList', 'TimeLimitType', '限制周期', 70, 6, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-TimeLimit', 'dgv-DinnerItemList', 'TimeLimit', '限制次数', 70, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-Type', 'dgv-DinnerItemList', 'Type', '优惠方式', 30, 80, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-Descr', 'dgv-DinnerItemList', 'Descr', '优惠说明', 30, 300, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-Times', 'dgv-DinnerItemList', 'Times', '次数', 30, 50, 3, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-Discount', 'dgv-DinnerItemList', 'Discount', '折扣率', 30, 60, 4, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-LowestPrice', 'dgv-DinnerItemList', 'LowestPrice', '定价', 30, 60, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-TimeLimitType', 'dgv-DinnerItemList', 'TimeLimitType', '限制周期', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-TimeLimit', 'dgv-DinnerItemList', 'TimeLimit', '限制次数', 30, 70, 7, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProjectSelectList', '服务项目选择', 'DinnerProjectSelectList', '服务项目选择');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProjectSelectList-ProjectName', 'dgv-DinnerProjectSelectList', 'ProjectName', '项目、服务名称', 220, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerProjectSelectList-ProjectName', 'dgv-DinnerProjectSelectList', 'ProjectName', '项目、服务名称', 30, 220, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProductSelectList', '商品选择', 'DinnerProductSelectList', '商品选择');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProductSelectList-ProductName', 'dgv-DinnerProductSelectList', 'ProductName', '商品名称', 260, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerProductSelectList-ProductName', 'dgv-DinnerProductSelectList', 'ProductName', '商品名称', 30, 260, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
 -- == Staff, shops, settings, import (issue 10) ==
 -- Grid layouts of the staff and shop lists.
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-AdminList', '员工列表', 'AdminList', '员工列表');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Name', 'dgv-AdminList', 'Name', '姓名', 100, 1, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-TreeName', 'dgv-AdminList', 'TreeName', '角色', 100, 2, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-ShopName', 'dgv-AdminList', 'ShopName', '所属店面', 120, 3, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Mobile', 'dgv-AdminList', 'Mobile', '手机', 110, 4, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Address', 'dgv-AdminList', 'Address', '地址', 180, 5, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-IsSysUser', 'dgv-AdminList', 'IsSysUser', '可登录系统', 80, 6, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-AddTime', 'dgv-AdminList', 'AddTime', '添加时间', 130, 7, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Remark', 'dgv-AdminList', 'Remark', '备注', 150, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Name', 'dgv-AdminList', 'Name', '姓名', 30, 100, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-TreeName', 'dgv-AdminList', 'TreeName', '角色', 30, 100, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-ShopName', 'dgv-AdminList', 'ShopName', '所属店面', 30, 120, 3, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Mobile', 'dgv-AdminList', 'Mobile', '手机', 30, 110, 4, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Address', 'dgv-AdminList', 'Address', '地址', 30, 180, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-IsSysUser', 'dgv-AdminList', 'IsSysUser', '可登录系统', 30, 80, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-AddTime', 'dgv-AdminList', 'AddTime', '添加时间', 30, 130, 7, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Remark', 'dgv-AdminList', 'Remark', '备注', 30, 150, 8, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-ShopList', '店面列表', 'ShopList', '店面列表');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Name', 'dgv-ShopList', 'Name', '店名', 150, 1, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Manager', 'dgv-ShopList', 'Manager', '联系人', 80, 2, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Tel', 'dgv-ShopList', 'Tel', '联系电话', 110, 3, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Fax', 'dgv-ShopList', 'Fax', '传真', 110, 4, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Prev', 'dgv-ShopList', 'Prev', '省份', 70, 5, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-City', 'dgv-ShopList', 'City', '城市', 70, 6, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Address', 'dgv-ShopList', 'Address', '地址', 180, 7, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-PvName', 'dgv-ShopList', 'PvName', '车牌前缀', 70, 8, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-IsBaseShop', 'dgv-ShopList', 'IsBaseShop', '总店', 50, 9, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-AddTime', 'dgv-ShopList', 'AddTime', '添加时间', 130, 10, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Remark', 'dgv-ShopList', 'Remark', '备注', 150, 11, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Name', 'dgv-ShopList', 'Name', '店名', 30, 150, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Manager', 'dgv-ShopList', 'Manager', '联系人', 30, 80, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Tel', 'dgv-ShopList', 'Tel', '联系电话', 30, 110, 3, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Fax', 'dgv-ShopList', 'Fax', '传真', 30, 110, 4, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Prev', 'dgv-ShopList', 'Prev', '省份', 30, 70, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-City', 'dgv-ShopList', 'City', '城市', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Address', 'dgv-ShopList', 'Address', '地址', 30, 180, 7, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-PvName', 'dgv-ShopList', 'PvName', '车牌前缀', 30, 70, 8, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-IsBaseShop', 'dgv-ShopList', 'IsBaseShop', '总店', 30, 50, 9, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-AddTime', 'dgv-ShopList', 'AddTime', '添加时间', 30, 130, 10, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Remark', 'dgv-ShopList', 'Remark', '备注', 30, 150, 11, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
 -- == Money and reports (issue 11) ==
 -- Grid layouts of the money screens and the reports: one T_DataGridView row per grid BuzType,
