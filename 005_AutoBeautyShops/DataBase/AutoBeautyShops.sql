@@ -170,18 +170,18 @@ CREATE TABLE T_DataGridViewCol (
   DgvId TEXT,
   ColName TEXT,
   ChnName TEXT,
-  Minsize INT,
+  Minsize INT DEFAULT 0,
   ColWidth INT,
   Seq INT,
   Visible BOOLEAN,
   Sortble BOOLEAN,
   IsCustView BOOLEAN,
-  IsCanNull BOOLEAN,
-  DataType TEXT,
-  MinValue INT,
-  MaxValue DECIMAL,
-  IsExcelExport BOOLEAN,
-  IsExcelCount BOOLEAN
+  IsCanNull BOOLEAN DEFAULT 1,
+  DataType TEXT DEFAULT '',
+  MinValue INT DEFAULT 0,
+  MaxValue DECIMAL DEFAULT 0,
+  IsExcelExport BOOLEAN DEFAULT 1,
+  IsExcelCount BOOLEAN DEFAULT 0
 );
 CREATE TABLE T_Dinner (
   Id TEXT PRIMARY KEY,
@@ -839,49 +839,49 @@ INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
 ('dgv-ProjectList', '服务项目', 'ProjectList', '服务项目'),
 ('dgv-StoreIOList', '出入库单', 'StoreIOList', '出入库单'),
 ('dgv-StoreIOItemList', '出入库单明细', 'StoreIOItemList', '出入库单明细');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView) VALUES
-('dgv-ProductList-01', 'dgv-ProductList', 'ProductNo', '编号', 70, 1, 1, 1, 1),
-('dgv-ProductList-02', 'dgv-ProductList', 'Name', '商品名称', 130, 2, 1, 1, 1),
-('dgv-ProductList-03', 'dgv-ProductList', 'Model', '型号', 80, 3, 1, 1, 1),
-('dgv-ProductList-04', 'dgv-ProductList', 'Specification', '规格', 80, 4, 1, 1, 1),
-('dgv-ProductList-05', 'dgv-ProductList', 'Unit', '单位', 45, 5, 1, 1, 1),
-('dgv-ProductList-06', 'dgv-ProductList', 'SalePrice', '销售单价', 70, 6, 1, 1, 1),
-('dgv-ProductList-07', 'dgv-ProductList', 'InPrice', '进货单价', 70, 7, 1, 1, 1),
-('dgv-ProductList-08', 'dgv-ProductList', 'Store', '总库存', 60, 8, 1, 1, 1),
-('dgv-ProductList-09', 'dgv-ProductList', 'Store1', '仓库1', 60, 9, 1, 1, 1),
-('dgv-ProductList-10', 'dgv-ProductList', 'Store2', '仓库2', 60, 10, 1, 1, 1),
-('dgv-ProductList-11', 'dgv-ProductList', 'Store3', '仓库3', 60, 11, 1, 1, 1),
-('dgv-ProductList-12', 'dgv-ProductList', 'Store4', '仓库4', 60, 12, 1, 1, 1),
-('dgv-ProductList-13', 'dgv-ProductList', 'AlertStore', '安全库存', 60, 13, 1, 1, 1),
-('dgv-ProductList-14', 'dgv-ProductList', 'BarCode', '条码', 100, 14, 1, 1, 1),
-('dgv-ProductList-15', 'dgv-ProductList', 'TreeName', '分类', 90, 15, 1, 1, 1),
-('dgv-ProjectList-01', 'dgv-ProjectList', 'ProductNo', '编号', 70, 1, 1, 1, 1),
-('dgv-ProjectList-02', 'dgv-ProjectList', 'Name', '项目名称', 150, 2, 1, 1, 1),
-('dgv-ProjectList-03', 'dgv-ProjectList', 'ShortName', '简称', 80, 3, 1, 1, 1),
-('dgv-ProjectList-04', 'dgv-ProjectList', 'SalePrice', '工时单价', 70, 4, 1, 1, 1),
-('dgv-ProjectList-05', 'dgv-ProjectList', 'ProjectPrice', '项目价格', 70, 5, 1, 1, 1),
-('dgv-ProjectList-06', 'dgv-ProjectList', 'JobNum', '工时定额', 70, 6, 1, 1, 1),
-('dgv-ProjectList-07', 'dgv-ProjectList', 'BrokerageType', '提成方式', 70, 7, 1, 1, 1),
-('dgv-ProjectList-08', 'dgv-ProjectList', 'BrokerageNum', '提成额度', 70, 8, 1, 1, 1),
-('dgv-ProjectList-09', 'dgv-ProjectList', 'Cycle', '提醒周期', 60, 9, 1, 1, 1),
-('dgv-ProjectList-10', 'dgv-ProjectList', 'CycleType', '周期单位', 60, 10, 1, 1, 1),
-('dgv-ProjectList-11', 'dgv-ProjectList', 'TreeName', '分类', 90, 11, 1, 1, 1),
-('dgv-StoreIOList-01', 'dgv-StoreIOList', 'StroeIONo', '单号', 130, 1, 1, 1, 1),
-('dgv-StoreIOList-02', 'dgv-StoreIOList', 'Type', '类型', 45, 2, 1, 1, 1),
-('dgv-StoreIOList-03', 'dgv-StoreIOList', 'BuzType', '业务类型', 90, 3, 1, 1, 1),
-('dgv-StoreIOList-04', 'dgv-StoreIOList', 'ProviderName', '供应商', 120, 4, 1, 1, 1),
-('dgv-StoreIOList-05', 'dgv-StoreIOList', 'StorePos', '仓库', 70, 5, 1, 1, 1),
-('dgv-StoreIOList-06', 'dgv-StoreIOList', 'ProductKinds', '品种数', 55, 6, 1, 1, 1),
-('dgv-StoreIOList-07', 'dgv-StoreIOList', 'AllPrice', '总金额', 80, 7, 1, 1, 1),
-('dgv-StoreIOList-08', 'dgv-StoreIOList', 'FavorMoney', '优惠', 70, 8, 1, 1, 1),
-('dgv-StoreIOList-09', 'dgv-StoreIOList', 'RealPay', '已付', 70, 9, 1, 1, 1),
-('dgv-StoreIOList-10', 'dgv-StoreIOList', 'AddTime', '日期', 130, 10, 1, 1, 1),
-('dgv-StoreIOList-11', 'dgv-StoreIOList', 'Remark', '备注', 150, 11, 1, 1, 1),
-('dgv-StoreIOItemList-01', 'dgv-StoreIOItemList', 'ItemName', '商品', 200, 1, 1, 1, 1),
-('dgv-StoreIOItemList-02', 'dgv-StoreIOItemList', 'Unit', '单位', 50, 2, 1, 1, 1),
-('dgv-StoreIOItemList-03', 'dgv-StoreIOItemList', 'Amount', '数量', 70, 3, 1, 1, 1),
-('dgv-StoreIOItemList-04', 'dgv-StoreIOItemList', 'Price', '单价', 70, 4, 1, 1, 1),
-('dgv-StoreIOItemList-05', 'dgv-StoreIOItemList', 'AllPrice', '金额', 80, 5, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES
+('dgv-ProductList-01', 'dgv-ProductList', 'ProductNo', '编号', 30, 70, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-02', 'dgv-ProductList', 'Name', '商品名称', 30, 130, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-03', 'dgv-ProductList', 'Model', '型号', 30, 80, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-04', 'dgv-ProductList', 'Specification', '规格', 30, 80, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-05', 'dgv-ProductList', 'Unit', '单位', 30, 45, 5, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-06', 'dgv-ProductList', 'SalePrice', '销售单价', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-07', 'dgv-ProductList', 'InPrice', '进货单价', 30, 70, 7, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-08', 'dgv-ProductList', 'Store', '总库存', 30, 60, 8, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-09', 'dgv-ProductList', 'Store1', '仓库1', 30, 60, 9, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-10', 'dgv-ProductList', 'Store2', '仓库2', 30, 60, 10, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-11', 'dgv-ProductList', 'Store3', '仓库3', 30, 60, 11, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-12', 'dgv-ProductList', 'Store4', '仓库4', 30, 60, 12, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-13', 'dgv-ProductList', 'AlertStore', '安全库存', 30, 60, 13, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-14', 'dgv-ProductList', 'BarCode', '条码', 30, 100, 14, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProductList-15', 'dgv-ProductList', 'TreeName', '分类', 30, 90, 15, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-01', 'dgv-ProjectList', 'ProductNo', '编号', 30, 70, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-02', 'dgv-ProjectList', 'Name', '项目名称', 30, 150, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-03', 'dgv-ProjectList', 'ShortName', '简称', 30, 80, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-04', 'dgv-ProjectList', 'SalePrice', '工时单价', 30, 70, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-05', 'dgv-ProjectList', 'ProjectPrice', '项目价格', 30, 70, 5, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-06', 'dgv-ProjectList', 'JobNum', '工时定额', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-07', 'dgv-ProjectList', 'BrokerageType', '提成方式', 30, 70, 7, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-08', 'dgv-ProjectList', 'BrokerageNum', '提成额度', 30, 70, 8, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-09', 'dgv-ProjectList', 'Cycle', '提醒周期', 30, 60, 9, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-10', 'dgv-ProjectList', 'CycleType', '周期单位', 30, 60, 10, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProjectList-11', 'dgv-ProjectList', 'TreeName', '分类', 30, 90, 11, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-01', 'dgv-StoreIOList', 'StroeIONo', '单号', 30, 130, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-02', 'dgv-StoreIOList', 'Type', '类型', 30, 45, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-03', 'dgv-StoreIOList', 'BuzType', '业务类型', 30, 90, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-04', 'dgv-StoreIOList', 'ProviderName', '供应商', 30, 120, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-05', 'dgv-StoreIOList', 'StorePos', '仓库', 30, 70, 5, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-06', 'dgv-StoreIOList', 'ProductKinds', '品种数', 30, 55, 6, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-07', 'dgv-StoreIOList', 'AllPrice', '总金额', 30, 80, 7, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-08', 'dgv-StoreIOList', 'FavorMoney', '优惠', 30, 70, 8, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-09', 'dgv-StoreIOList', 'RealPay', '已付', 30, 70, 9, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-10', 'dgv-StoreIOList', 'AddTime', '日期', 30, 130, 10, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOList-11', 'dgv-StoreIOList', 'Remark', '备注', 30, 150, 11, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOItemList-01', 'dgv-StoreIOItemList', 'ItemName', '商品', 30, 200, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOItemList-02', 'dgv-StoreIOItemList', 'Unit', '单位', 30, 50, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOItemList-03', 'dgv-StoreIOItemList', 'Amount', '数量', 30, 70, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOItemList-04', 'dgv-StoreIOItemList', 'Price', '单价', 30, 70, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-StoreIOItemList-05', 'dgv-StoreIOItemList', 'AllPrice', '金额', 30, 80, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
 -- Lists read only by these screens: commission kinds, reminder-cycle units, stock-bill kinds.
 INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
 ('cmb-BrokerageType-1', 'BrokerageType', '按比例', '按比例', '', 1, '是', ''),
@@ -915,55 +915,55 @@ INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
 ('dgv-ProviderNeedPayList', '未结单据', 'ProviderNeedPayList', '未结单据'),
 ('dgv-ProviderPayRecordList', '收付款记录', 'ProviderPayRecordList', '收付款记录'),
 ('dgv-ProviderPayRecordItemList', '收付款明细', 'ProviderPayRecordItemList', '收付款明细');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView) VALUES
-('dgv-ProviderList-01', 'dgv-ProviderList', 'Name', '供应商名称', 150, 1, 1, 1, 1),
-('dgv-ProviderList-02', 'dgv-ProviderList', 'Contact', '联系人', 70, 2, 1, 1, 1),
-('dgv-ProviderList-03', 'dgv-ProviderList', 'Tel', '电话', 90, 3, 1, 1, 1),
-('dgv-ProviderList-04', 'dgv-ProviderList', 'Mobile', '手机', 90, 4, 1, 1, 1),
-('dgv-ProviderList-05', 'dgv-ProviderList', 'Address', '地址', 180, 5, 1, 1, 1),
-('dgv-ProviderList-06', 'dgv-ProviderList', 'YuFu', '预付款', 70, 6, 1, 1, 1),
-('dgv-ProviderList-07', 'dgv-ProviderList', 'YuShou', '预收款', 70, 7, 1, 1, 1),
-('dgv-ProviderList-08', 'dgv-ProviderList', 'TreeName', '分类', 80, 8, 1, 1, 1),
-('dgv-ProviderList-09', 'dgv-ProviderList', 'ShopName', '店面', 80, 9, 1, 1, 1),
-('dgv-ProviderList-10', 'dgv-ProviderList', 'Remark', '备注', 120, 10, 1, 1, 1),
-('dgv-ProviderPayList-01', 'dgv-ProviderPayList', 'Name', '供应商', 140, 1, 1, 1, 1),
-('dgv-ProviderPayList-02', 'dgv-ProviderPayList', 'In_AllNeed', '进货应付', 75, 2, 1, 1, 1),
-('dgv-ProviderPayList-03', 'dgv-ProviderPayList', 'In_AllReal', '进货已付', 75, 3, 1, 1, 1),
-('dgv-ProviderPayList-04', 'dgv-ProviderPayList', 'In_AllFavor', '进货优惠', 75, 4, 1, 1, 1),
-('dgv-ProviderPayList-05', 'dgv-ProviderPayList', 'In_AllOwed', '进货未付', 75, 5, 1, 1, 1),
-('dgv-ProviderPayList-06', 'dgv-ProviderPayList', 'Out_AllNeed', '退货应收', 75, 6, 1, 1, 1),
-('dgv-ProviderPayList-07', 'dgv-ProviderPayList', 'Out_AllReal', '退货已收', 75, 7, 1, 1, 1),
-('dgv-ProviderPayList-08', 'dgv-ProviderPayList', 'Out_AllFavor', '退货优惠', 75, 8, 1, 1, 1),
-('dgv-ProviderPayList-09', 'dgv-ProviderPayList', 'Out_AllOwed', '退货未收', 75, 9, 1, 1, 1),
-('dgv-ProviderPayList-10', 'dgv-ProviderPayList', 'Tel', '电话', 90, 10, 1, 1, 1),
-('dgv-ProviderPayList-11', 'dgv-ProviderPayList', 'Address', '地址', 150, 11, 1, 1, 1),
-('dgv-ProviderNeedPayList-01', 'dgv-ProviderNeedPayList', 'StroeIONo', '单号', 130, 1, 1, 1, 1),
-('dgv-ProviderNeedPayList-02', 'dgv-ProviderNeedPayList', 'BuzType', '业务类型', 90, 2, 1, 1, 1),
-('dgv-ProviderNeedPayList-03', 'dgv-ProviderNeedPayList', 'AddTime', '日期', 130, 3, 1, 1, 1),
-('dgv-ProviderNeedPayList-04', 'dgv-ProviderNeedPayList', 'NeedPay', '单据金额', 80, 4, 1, 1, 1),
-('dgv-ProviderNeedPayList-05', 'dgv-ProviderNeedPayList', 'FavorMoney', '优惠', 70, 5, 1, 1, 1),
-('dgv-ProviderNeedPayList-06', 'dgv-ProviderNeedPayList', 'RealPay', '已结', 70, 6, 1, 1, 1),
-('dgv-ProviderNeedPayList-07', 'dgv-ProviderNeedPayList', 'LastNeed', '未结', 80, 7, 1, 1, 1),
-('dgv-ProviderNeedPayList-08', 'dgv-ProviderNeedPayList', 'Pay', '本次金额', 80, 8, 1, 1, 1),
-('dgv-ProviderNeedPayList-09', 'dgv-ProviderNeedPayList', 'Remark', '备注', 150, 9, 1, 1, 1),
-('dgv-ProviderPayRecordList-01', 'dgv-ProviderPayRecordList', 'PayNo', '单号', 130, 1, 1, 1, 1),
-('dgv-ProviderPayRecordList-02', 'dgv-ProviderPayRecordList', 'BuzType', '业务类型', 80, 2, 1, 1, 1),
-('dgv-ProviderPayRecordList-03', 'dgv-ProviderPayRecordList', 'ProviderName', '供应商', 120, 3, 1, 1, 1),
-('dgv-ProviderPayRecordList-04', 'dgv-ProviderPayRecordList', 'NeedPay', '单据金额', 75, 4, 1, 1, 1),
-('dgv-ProviderPayRecordList-05', 'dgv-ProviderPayRecordList', 'RealPay', '实收付', 75, 5, 1, 1, 1),
-('dgv-ProviderPayRecordList-06', 'dgv-ProviderPayRecordList', 'CashPay', '现金', 70, 6, 1, 1, 1),
-('dgv-ProviderPayRecordList-07', 'dgv-ProviderPayRecordList', 'BankPay', '银行', 70, 7, 1, 1, 1),
-('dgv-ProviderPayRecordList-08', 'dgv-ProviderPayRecordList', 'PayType', '方式', 80, 8, 1, 1, 1),
-('dgv-ProviderPayRecordList-09', 'dgv-ProviderPayRecordList', 'BeforLastValue', '前余额', 70, 9, 1, 1, 1),
-('dgv-ProviderPayRecordList-10', 'dgv-ProviderPayRecordList', 'AfterLastValue', '后余额', 70, 10, 1, 1, 1),
-('dgv-ProviderPayRecordList-11', 'dgv-ProviderPayRecordList', 'AddTime', '时间', 130, 11, 1, 1, 1),
-('dgv-ProviderPayRecordList-12', 'dgv-ProviderPayRecordList', 'Remark', '备注', 120, 12, 1, 1, 1),
-('dgv-ProviderPayRecordItemList-01', 'dgv-ProviderPayRecordItemList', 'StoreNo', '单号', 130, 1, 1, 1, 1),
-('dgv-ProviderPayRecordItemList-02', 'dgv-ProviderPayRecordItemList', 'BuzType', '业务类型', 90, 2, 1, 1, 1),
-('dgv-ProviderPayRecordItemList-03', 'dgv-ProviderPayRecordItemList', 'NeedPay', '单据金额', 80, 3, 1, 1, 1),
-('dgv-ProviderPayRecordItemList-04', 'dgv-ProviderPayRecordItemList', 'FavorMoney', '优惠', 70, 4, 1, 1, 1),
-('dgv-ProviderPayRecordItemList-05', 'dgv-ProviderPayRecordItemList', 'RealPay', '已结', 70, 5, 1, 1, 1),
-('dgv-ProviderPayRecordItemList-06', 'dgv-ProviderPayRecordItemList', 'Pay', '本次金额', 80, 6, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES
+('dgv-ProviderList-01', 'dgv-ProviderList', 'Name', '供应商名称', 30, 150, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-02', 'dgv-ProviderList', 'Contact', '联系人', 30, 70, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-03', 'dgv-ProviderList', 'Tel', '电话', 30, 90, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-04', 'dgv-ProviderList', 'Mobile', '手机', 30, 90, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-05', 'dgv-ProviderList', 'Address', '地址', 30, 180, 5, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-06', 'dgv-ProviderList', 'YuFu', '预付款', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-07', 'dgv-ProviderList', 'YuShou', '预收款', 30, 70, 7, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-08', 'dgv-ProviderList', 'TreeName', '分类', 30, 80, 8, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-09', 'dgv-ProviderList', 'ShopName', '店面', 30, 80, 9, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderList-10', 'dgv-ProviderList', 'Remark', '备注', 30, 120, 10, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-01', 'dgv-ProviderPayList', 'Name', '供应商', 30, 140, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-02', 'dgv-ProviderPayList', 'In_AllNeed', '进货应付', 30, 75, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-03', 'dgv-ProviderPayList', 'In_AllReal', '进货已付', 30, 75, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-04', 'dgv-ProviderPayList', 'In_AllFavor', '进货优惠', 30, 75, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-05', 'dgv-ProviderPayList', 'In_AllOwed', '进货未付', 30, 75, 5, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-06', 'dgv-ProviderPayList', 'Out_AllNeed', '退货应收', 30, 75, 6, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-07', 'dgv-ProviderPayList', 'Out_AllReal', '退货已收', 30, 75, 7, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-08', 'dgv-ProviderPayList', 'Out_AllFavor', '退货优惠', 30, 75, 8, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-09', 'dgv-ProviderPayList', 'Out_AllOwed', '退货未收', 30, 75, 9, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-10', 'dgv-ProviderPayList', 'Tel', '电话', 30, 90, 10, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayList-11', 'dgv-ProviderPayList', 'Address', '地址', 30, 150, 11, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-01', 'dgv-ProviderNeedPayList', 'StroeIONo', '单号', 30, 130, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-02', 'dgv-ProviderNeedPayList', 'BuzType', '业务类型', 30, 90, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-03', 'dgv-ProviderNeedPayList', 'AddTime', '日期', 30, 130, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-04', 'dgv-ProviderNeedPayList', 'NeedPay', '单据金额', 30, 80, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-05', 'dgv-ProviderNeedPayList', 'FavorMoney', '优惠', 30, 70, 5, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-06', 'dgv-ProviderNeedPayList', 'RealPay', '已结', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-07', 'dgv-ProviderNeedPayList', 'LastNeed', '未结', 30, 80, 7, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-08', 'dgv-ProviderNeedPayList', 'Pay', '本次金额', 30, 80, 8, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderNeedPayList-09', 'dgv-ProviderNeedPayList', 'Remark', '备注', 30, 150, 9, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-01', 'dgv-ProviderPayRecordList', 'PayNo', '单号', 30, 130, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-02', 'dgv-ProviderPayRecordList', 'BuzType', '业务类型', 30, 80, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-03', 'dgv-ProviderPayRecordList', 'ProviderName', '供应商', 30, 120, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-04', 'dgv-ProviderPayRecordList', 'NeedPay', '单据金额', 30, 75, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-05', 'dgv-ProviderPayRecordList', 'RealPay', '实收付', 30, 75, 5, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-06', 'dgv-ProviderPayRecordList', 'CashPay', '现金', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-07', 'dgv-ProviderPayRecordList', 'BankPay', '银行', 30, 70, 7, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-08', 'dgv-ProviderPayRecordList', 'PayType', '方式', 30, 80, 8, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-09', 'dgv-ProviderPayRecordList', 'BeforLastValue', '前余额', 30, 70, 9, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-10', 'dgv-ProviderPayRecordList', 'AfterLastValue', '后余额', 30, 70, 10, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-11', 'dgv-ProviderPayRecordList', 'AddTime', '时间', 30, 130, 11, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordList-12', 'dgv-ProviderPayRecordList', 'Remark', '备注', 30, 120, 12, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordItemList-01', 'dgv-ProviderPayRecordItemList', 'StoreNo', '单号', 30, 130, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordItemList-02', 'dgv-ProviderPayRecordItemList', 'BuzType', '业务类型', 30, 90, 2, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordItemList-03', 'dgv-ProviderPayRecordItemList', 'NeedPay', '单据金额', 30, 80, 3, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordItemList-04', 'dgv-ProviderPayRecordItemList', 'FavorMoney', '优惠', 30, 70, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordItemList-05', 'dgv-ProviderPayRecordItemList', 'RealPay', '已结', 30, 70, 5, 1, 1, 1, 1, '', 0, 0, 1, 0),
+('dgv-ProviderPayRecordItemList-06', 'dgv-ProviderPayRecordItemList', 'Pay', '本次金额', 30, 80, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
 -- The kinds the payment-record screen filters by.
 INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGlobal, ShopId) VALUES
 ('cmb-ProviderPayListType-1', 'ProviderPayListType', '全部收付款单', '全部收付款单', '', 1, '是', ''),
@@ -977,50 +977,50 @@ INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGloba
 -- == Packages (issue 9) ==
 -- Grid layouts of the package screens: T_DataGridView by BuzType, its columns in T_DataGridViewCol.
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerList', '套餐列表', 'DinnerList', '套餐列表');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Name', 'dgv-DinnerList', 'Name', '套餐名称', 150, 1, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-TreeName', 'dgv-DinnerList', 'TreeName', '套餐分类', 100, 2, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Price', 'dgv-DinnerList', 'Price', '套餐价格', 80, 3, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-EffectTime', 'dgv-DinnerList', 'EffectTime', '有效期', 60, 4, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-EffectType', 'dgv-DinnerList', 'EffectType', '期限单位', 60, 5, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Mark', 'dgv-DinnerList', 'Mark', '办理积分', 70, 6, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-Remark', 'dgv-DinnerList', 'Remark', '备注', 200, 7, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerList-AddTime', 'dgv-DinnerList', 'AddTime', '添加时间', 130, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Name', 'dgv-DinnerList', 'Name', '套餐名称', 30, 150, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-TreeName', 'dgv-DinnerList', 'TreeName', '套餐分类', 30, 100, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Price', 'dgv-DinnerList', 'Price', '套餐价格', 30, 80, 3, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-EffectTime', 'dgv-DinnerList', 'EffectTime', '有效期', 30, 60, 4, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-EffectType', 'dgv-DinnerList', 'EffectType', '期限单位', 30, 60, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Mark', 'dgv-DinnerList', 'Mark', '办理积分', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Remark', 'dgv-DinnerList', 'Remark', '备注', 30, 200, 7, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-AddTime', 'dgv-DinnerList', 'AddTime', '添加时间', 30, 130, 8, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerItemList', '套餐优惠明细', 'DinnerItemList', '套餐优惠明细');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Type', 'dgv-DinnerItemList', 'Type', '优惠方式', 80, 1, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Descr', 'dgv-DinnerItemList', 'Descr', '优惠说明', 300, 2, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Times', 'dgv-DinnerItemList', 'Times', '次数', 50, 3, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-Discount', 'dgv-DinnerItemList', 'Discount', '折扣率', 60, 4, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-LowestPrice', 'dgv-DinnerItemList', 'LowestPrice', '定价', 60, 5, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-TimeLimitType', 'dgv-DinnerItemList', 'TimeLimitType', '限制周期', 70, 6, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerItemList-TimeLimit', 'dgv-DinnerItemList', 'TimeLimit', '限制次数', 70, 7, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-Type', 'dgv-DinnerItemList', 'Type', '优惠方式', 30, 80, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-Descr', 'dgv-DinnerItemList', 'Descr', '优惠说明', 30, 300, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-Times', 'dgv-DinnerItemList', 'Times', '次数', 30, 50, 3, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-Discount', 'dgv-DinnerItemList', 'Discount', '折扣率', 30, 60, 4, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-LowestPrice', 'dgv-DinnerItemList', 'LowestPrice', '定价', 30, 60, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-TimeLimitType', 'dgv-DinnerItemList', 'TimeLimitType', '限制周期', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerItemList-TimeLimit', 'dgv-DinnerItemList', 'TimeLimit', '限制次数', 30, 70, 7, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProjectSelectList', '服务项目选择', 'DinnerProjectSelectList', '服务项目选择');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProjectSelectList-ProjectName', 'dgv-DinnerProjectSelectList', 'ProjectName', '项目、服务名称', 220, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerProjectSelectList-ProjectName', 'dgv-DinnerProjectSelectList', 'ProjectName', '项目、服务名称', 30, 220, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProductSelectList', '商品选择', 'DinnerProductSelectList', '商品选择');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-DinnerProductSelectList-ProductName', 'dgv-DinnerProductSelectList', 'ProductName', '商品名称', 260, 1, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerProductSelectList-ProductName', 'dgv-DinnerProductSelectList', 'ProductName', '商品名称', 30, 260, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
 -- == Staff, shops, settings, import (issue 10) ==
 -- Grid layouts of the staff and shop lists.
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-AdminList', '员工列表', 'AdminList', '员工列表');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Name', 'dgv-AdminList', 'Name', '姓名', 100, 1, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-TreeName', 'dgv-AdminList', 'TreeName', '角色', 100, 2, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-ShopName', 'dgv-AdminList', 'ShopName', '所属店面', 120, 3, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Mobile', 'dgv-AdminList', 'Mobile', '手机', 110, 4, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Address', 'dgv-AdminList', 'Address', '地址', 180, 5, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-IsSysUser', 'dgv-AdminList', 'IsSysUser', '可登录系统', 80, 6, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-AddTime', 'dgv-AdminList', 'AddTime', '添加时间', 130, 7, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-AdminList-Remark', 'dgv-AdminList', 'Remark', '备注', 150, 8, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Name', 'dgv-AdminList', 'Name', '姓名', 30, 100, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-TreeName', 'dgv-AdminList', 'TreeName', '角色', 30, 100, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-ShopName', 'dgv-AdminList', 'ShopName', '所属店面', 30, 120, 3, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Mobile', 'dgv-AdminList', 'Mobile', '手机', 30, 110, 4, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Address', 'dgv-AdminList', 'Address', '地址', 30, 180, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-IsSysUser', 'dgv-AdminList', 'IsSysUser', '可登录系统', 30, 80, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-AddTime', 'dgv-AdminList', 'AddTime', '添加时间', 30, 130, 7, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Remark', 'dgv-AdminList', 'Remark', '备注', 30, 150, 8, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-ShopList', '店面列表', 'ShopList', '店面列表');
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Name', 'dgv-ShopList', 'Name', '店名', 150, 1, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Manager', 'dgv-ShopList', 'Manager', '联系人', 80, 2, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Tel', 'dgv-ShopList', 'Tel', '联系电话', 110, 3, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Fax', 'dgv-ShopList', 'Fax', '传真', 110, 4, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Prev', 'dgv-ShopList', 'Prev', '省份', 70, 5, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-City', 'dgv-ShopList', 'City', '城市', 70, 6, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Address', 'dgv-ShopList', 'Address', '地址', 180, 7, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-PvName', 'dgv-ShopList', 'PvName', '车牌前缀', 70, 8, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-IsBaseShop', 'dgv-ShopList', 'IsBaseShop', '总店', 50, 9, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-AddTime', 'dgv-ShopList', 'AddTime', '添加时间', 130, 10, 1, 1, 1, 1);
-INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-ShopList-Remark', 'dgv-ShopList', 'Remark', '备注', 150, 11, 1, 1, 1, 1);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Name', 'dgv-ShopList', 'Name', '店名', 30, 150, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Manager', 'dgv-ShopList', 'Manager', '联系人', 30, 80, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Tel', 'dgv-ShopList', 'Tel', '联系电话', 30, 110, 3, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Fax', 'dgv-ShopList', 'Fax', '传真', 30, 110, 4, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Prev', 'dgv-ShopList', 'Prev', '省份', 30, 70, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-City', 'dgv-ShopList', 'City', '城市', 30, 70, 6, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Address', 'dgv-ShopList', 'Address', '地址', 30, 180, 7, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-PvName', 'dgv-ShopList', 'PvName', '车牌前缀', 30, 70, 8, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-IsBaseShop', 'dgv-ShopList', 'IsBaseShop', '总店', 30, 50, 9, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-AddTime', 'dgv-ShopList', 'AddTime', '添加时间', 30, 130, 10, 1, 1, 1, 1, '', 0, 0, 1, 0);
+INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Remark', 'dgv-ShopList', 'Remark', '备注', 30, 150, 11, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
 -- == Money and reports (issue 11) ==
 -- Grid layouts of the money screens and the reports: one T_DataGridView row per grid BuzType,
