@@ -6,74 +6,26 @@ using Entity;
 namespace AutoBeautyShops.BuzControl
 {
     /// <summary>
-    /// 店面选择框: lists T_Shop.
+    /// 店面选择框: lists T_Shop; the "所有店面" entry carries "".
     /// </summary>
-    public partial class Cob_Shop : UserControl
+    public class Cob_Shop : Cob_Base
     {
         private B_Shop b_Shop = new B_Shop();
-        private bool isInsertAll = true;
-        private bool isShowAll = false;
 
         public Cob_Shop()
         {
-            InitializeComponent();
-            this.vComboBox1.SelfBind = true;
-            this.vComboBox1.SelfBindDisplayMember = "Name";
-            this.vComboBox1.SelfBindValueMember = "Id";
-            this.vComboBox1.DataQuery += this.DataQuery;
+            this.vComboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.Name = "Cob_Shop";
         }
 
-        /// <summary>
-        /// 下拉框
-        /// </summary>
-        public Controls.ComboBox.VComboBox Cob
-        {
-            get { return this.vComboBox1; }
-        }
-
-        /// <summary>
-        /// 是否插入"所有店面"项
-        /// </summary>
-        public bool IsInsertAll
-        {
-            get { return isInsertAll; }
-            set { isInsertAll = value; }
-        }
-
-        /// <summary>
-        /// 是否显示全部
-        /// Kept for the screens that set it; the list holds every 店面 either way.
-        /// </summary>
-        public bool IsShowAll
-        {
-            get { return isShowAll; }
-            set { isShowAll = value; }
-        }
-
-        /// <summary>
-        /// 选中的店面 Id; the "所有店面" entry carries "".
-        /// </summary>
-        public object SelectedValue
-        {
-            get { return this.vComboBox1.SelectedValue; }
-        }
-
-        /// <summary>
-        /// 加载数据 (in the background; the combo's AfterDataBind runs when it is bound)
-        /// </summary>
-        public void Query()
-        {
-            this.vComboBox1.Query();
-        }
-
-        private void DataQuery()
+        protected override object GetList()
         {
             List<E_Shop> list = b_Shop.GetList();
-            if (isInsertAll)
+            if (IsInsertAll)
             {
                 list.Insert(0, new E_Shop { Name = "所有店面", Id = "" });
             }
-            this.vComboBox1.QueryData = list;
+            return list;
         }
     }
 }
