@@ -7,9 +7,11 @@ using System.Windows.Forms;
 using AutoBeautyShops;
 using AutoBeautyShops.BuzControl;
 using AutoBeautyShops.UI;
+using AutoBeautyShops.UI.Admin;
 using AutoBeautyShops.UI.Setting.DataImport;
 using BLL;
 using Controls;
+using Controls.ComboBox;
 using Data;
 using Entity;
 using Xunit;
@@ -149,6 +151,27 @@ namespace Tests
 
             b_ComboExt.Delete(e_Combo.Id);
             Assert.Empty(b_ComboExt.GetPayTypeExceptSpecal().Select("Value1 = '微信'"));
+        }
+
+        [Fact]
+        public void EditingAStaffMemberWhoMayNotLogInKeepsHimFromLoggingIn()
+        {
+            E_Admin admin = new E_Admin { Id = Guid.NewGuid().ToString(), Name = "王五", Pass = "", Mobile = "13900000001", TreeId = Root("AdminTree"), ShopId = HeadShop, IsSysUser = "否", AddTime = DateTime.Now };
+            b_Admin.AddAdmin(admin, new List<E_AdminPowerMapp>());
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            // Panel_Admin's 修改员工信息, with only the mobile changed.
+            using (Frm_AddAdmin frm = new Frm_AddAdmin { Id = admin.Id })
+            {
+                frm.Show();
+                Func<string, object> field = name => typeof(Frm_AddAdmin).GetField(name, own).GetValue(frm);
+                CustomerTests.Until(() => (bool)field("initSuccess") && ((VComboBox)field("cob_Shop")).IsDataLoadSuccess);
+                Assert.False(((CheckBox)field("cb_IsSysUser")).Checked);
+                ((Control)field("tb_Mobile")).Text = "13900000002";
+                typeof(Frm_AddAdmin).GetMethod("btn_Update_Click", own).Invoke(frm, new object[] { null, EventArgs.Empty });
+            }
+            E_Admin saved = b_Admin.GetById(admin.Id);
+            Assert.Equal("13900000002", saved.Mobile);
+            Assert.Equal("否", saved.IsSysUser);
         }
 
         /// <summary>

@@ -188,6 +188,23 @@ namespace Tests
         }
 
         [Fact]
+        public void EachUseOfAPackageIsListedOnceWithItsItem()
+        {
+            // A second item in the customer's package, which these bills do not use.
+            new B_DinnerSaleItem().Add(new E_DinnerSaleItem { Id = Guid.NewGuid().ToString(), MemberId = memberId, DinnerSaleId = dinnerSaleId, Type = "折扣", ObjectId = productId, Discount = 0.8m, TimeLimitType = "无限制" });
+            SaveBill(BillTree);
+            SaveBill(BillTree);
+
+            DataTable used = new B_BillItem().GetMemberDinnerItemUsedList(memberId, dinnerSaleId, Shop);
+            Assert.Equal(2, used.Rows.Count);
+            foreach (DataRow row in used.Rows)
+            {
+                Assert.Equal("洗车", row["ItemName"]);
+                Assert.Equal(1m, Convert.ToDecimal(row["Times"]));
+            }
+        }
+
+        [Fact]
         public void CancellingASettledBillPutsBackExactlyWhatSettlingMoved()
         {
             E_Member before = Member();

@@ -6,8 +6,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using AutoBeautyShops.BuzControl;
 using AutoBeautyShops.UI.Member.MemberInfo;
+using AutoBeautyShops.UI.Remind;
 using BLL;
 using Controls;
+using Controls.ComboBox;
 using Entity;
 using Xunit;
 
@@ -322,7 +324,29 @@ namespace Tests
             }
         }
 
-        static void Until(Func<bool> done)
+        [Fact]
+        public void EditingAWeeklyReminderKeepsItsWeekdayAndNextDate()
+        {
+            string id = AddMember("郑十", "粤A00001");
+            DateTime sunday = new DateTime(2026, 12, 13);
+            E_Remind weekly = new E_Remind { Id = Guid.NewGuid().ToString(), TreeId = RemindTree, MemberId = id, CarNo = "粤A00001", Type = "循环提醒", IsCir = "是", CirType = "每周", R_WeekDay = 3, Remind = "洗车", State = "未联系", AddTime = sunday, NextRemindTime = sunday.AddDays(3), PrevTime = From };
+            new B_Remind().Add(weekly);
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            // Panel_Remind's 修改提醒信息, saved without touching the weekday.
+            using (Frm_AddRemind form = new Frm_AddRemind { Id = weekly.Id, TreeId = RemindTree })
+            {
+                form.Show();
+                Func<string, VComboBox> combo = name => (VComboBox)typeof(Frm_AddRemind).GetField(name, own).GetValue(form);
+                Until(() => combo("cob_WeekDay").IsDataLoadSuccess && combo("cob_CirType").IsDataLoadSuccess && combo("cob_State").IsDataLoadSuccess);
+                Assert.Equal("3", Convert.ToString(combo("cob_WeekDay").SelectedValue));
+                typeof(Frm_AddRemind).GetMethod("btn_Update_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            E_Remind saved = new B_Remind().GetById(weekly.Id);
+            Assert.Equal(3, saved.R_WeekDay);
+            Assert.Equal(sunday.AddDays(3), saved.NextRemindTime);
+        }
+
+        internal static void Until(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!done() && DateTime.Now < end)

@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using AutoBeautyShops.BuzControl;
+using AutoBeautyShops.UI;
+using AutoBeautyShops.UI.Dinner;
 using BLL;
 using Controls;
 using Data;
@@ -177,6 +182,29 @@ namespace Tests
 
             Assert.Empty(b_Dinner.GetDinnerList("'" + Root("DinnerTree") + "'").Rows);
             Assert.Empty(b_DinnerItem.GetDinnerItemListById(dinner.Id).Rows);
+        }
+
+        [Fact]
+        public void ADiscountTypedIntoAPickedProductIsKept()
+        {
+            const string shop = "4031aa89-3a75-4a9e-841c-968347bf7737";
+            Assert.True(new Frm_Login().Login(shop, "b014e68e-d9a7-4016-a37e-58e17f8faa2e", "123456"));
+            string waxId = Guid.NewGuid().ToString();
+            new B_Product().AddProduct(new E_Product { Id = waxId, Name = "打蜡", Model = "", Specification = "", TreeId = Root("ProductTree"), IsProject = "否", AddTime = DateTime.Now },
+                new E_ProductExt { ExtId = Guid.NewGuid().ToString(), ProductId = waxId, SalePrice = 100, BrokerageType = "按比例" }, shop);
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (Frm_DinnerProductSelect form = new Frm_DinnerProductSelect())
+            {
+                form.Show();
+                Func<string, BC_DateGridView> grid = name => (BC_DateGridView)typeof(Frm_DinnerProductSelect).GetField(name, own).GetValue(form);
+                CustomerTests.Until(() => grid("bC_DateGridView1").Dgv.SelectedRows.Count > 0);
+                typeof(Frm_DinnerProductSelect).GetMethod("btn_Select_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+                // What the grid does with "0.8" typed into the value cell.
+                DataGridViewCell value = grid("bC_DateGridView2").Dgv.Rows[0].Cells["col_DinnerValue"];
+                value.Value = value.ParseFormattedValue("0.8", value.InheritedStyle, null, null);
+                typeof(Frm_DinnerProductSelect).GetMethod("btn_Add_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal(0.8m, form.DinnerItemList[0].Discount);
+            }
         }
 
         [Fact]

@@ -44,7 +44,7 @@ namespace BLL
         public DataTable GetMemberDinnerItemUsedList(string memberId,string dinnerSaleId,string shopId) 
         {
             sqlh.BeginTran();
-            string sql = "Select a.PayTime,d.[Name] as ItemName,b.Amount as Times,f.[Name] as DinnerName from [T_Bill] a,[T_BillItem] b,[T_DinnerSaleItem] c,[T_Product] d,[T_DinnerSale] e,[T_Dinner] f where a.Id = b.BillId And b.DinnerSaleId = c.DinnerSaleId And b.ProductId = d.Id And c.DinnerSaleId = e.Id And f.Id = e.DinnerId And a.MemberId = @MemberId And e.Id = @DinnerSaleId Order by a.PayTime Desc";
+            string sql = "Select a.PayTime,d.[Name] as ItemName,b.Amount as Times,f.[Name] as DinnerName from [T_Bill] a,[T_BillItem] b,[T_DinnerSaleItem] c,[T_Product] d,[T_DinnerSale] e,[T_Dinner] f where a.Id = b.BillId And b.DinnerSaleItemId = c.Id And b.ProductId = d.Id And c.DinnerSaleId = e.Id And f.Id = e.DinnerId And a.MemberId = @MemberId And e.Id = @DinnerSaleId Order by a.PayTime Desc";
             // ShopId is passed but the query has no @ShopId, so results are not limited to one
             // shop.
             DataTable dt = sqlh.GetDataSet(sql,new DbParam("MemberId",DbType.String,200,memberId),new DbParam("DinnerSaleId",DbType.String,200,dinnerSaleId),new DbParam("ShopId",DbType.String,200,shopId)).Tables[0];

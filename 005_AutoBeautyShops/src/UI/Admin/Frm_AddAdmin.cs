@@ -209,6 +209,7 @@ namespace AutoBeautyShops.UI.Admin
                     this.tb_Mobile.Text = e_Admin.Mobile;
                     this.tb_Address.Text = e_Admin.Address;
                     this.tb_Remark.Text = e_Admin.Remark;
+                    this.cb_IsSysUser.Checked = e_Admin.IsSysUser == "是";
                     this.tb_Pass.Text = e_Admin.Pass;
                     this.tb_Repass.Text = e_Admin.Pass;
                     this.tb_Repass.Visible = false;

@@ -202,7 +202,7 @@ namespace AutoBeautyShops.UI.Dinner
                     // 1, no limit and count 0.
                     this.bC_DateGridView2.Dgv.Rows.Add(new object[] 
                     { model.ProductId,  
-                        model.Name+" "+model.Model+" "+model.Specification,"折扣",1,"无限制",0  
+                        model.Name+" "+model.Model+" "+model.Specification,"折扣",1m,"无限制",0  
                     });
                 }
 

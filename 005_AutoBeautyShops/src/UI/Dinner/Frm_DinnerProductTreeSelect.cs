@@ -505,7 +505,7 @@ namespace AutoBeautyShops.UI.Dinner
             #region 添加到列表中
             // Columns are Id, name and rate, in that order; every new row starts with a rate of 1
             // until staff edit it.
-            bC_DateGridView2.Dgv.Rows.Add(node.Id, node.Text, 1);
+            bC_DateGridView2.Dgv.Rows.Add(node.Id, node.Text, 1m);
             bC_DateGridView2.RefreshRowCountLable();
             #endregion
         }

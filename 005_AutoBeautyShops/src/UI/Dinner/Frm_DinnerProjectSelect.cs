@@ -149,7 +149,7 @@ namespace AutoBeautyShops.UI.Dinner
                 if (product != null)
                 {
                     // New rows default to one use with no period limit and a limit count of 0.
-                    bC_DateGridView2.Dgv.Rows.Add(new object[] { product.ProductId, product.Name, "计次", 1, "无限制", 0});
+                    bC_DateGridView2.Dgv.Rows.Add(new object[] { product.ProductId, product.Name, "计次", 1m, "无限制", 0});
                 }
                 // The row count is refreshed even when the product lookup returned null and no row
                 // was added.

@@ -164,7 +164,7 @@ namespace AutoBeautyShops.UI.Remind
                     // SwitchRemindType after the radio choice above.
                     cob_CirType.Query(remind.CirType);
                     cob_State.Query(remind.State);
-                    cob_WeekDay.Query(remind.R_WeekDay);
+                    cob_WeekDay.Query(remind.R_WeekDay.ToString());
                     tb_Remind.Text = remind.Remind;
                     // Edit mode relies on the caller having set TreeId as well as Id.
                     tb_TreeName.Text = b_Tree.GetById(treeId).Name;

@@ -33,8 +33,11 @@ namespace AutoBeautyShops.UI.Report.Buz
 
         private void Dgv_SelectionChanged(object sender, EventArgs e)
         {
-            // Any change of the selected staff row reloads that member's item list.
-            dgv_AdminBorList.Dgv.Query();
+            // A change to a selected staff row reloads that member's item list.
+            if (dgv_BorCount.Dgv.SelectedRows.Count > 0)
+            {
+                dgv_AdminBorList.Dgv.Query();
+            }
         }
 
         B_Report b_Report = new B_Report();
