@@ -51,8 +51,16 @@ namespace BLL
         public DataTable GetAdminList(string ids)
         {
             sqlh.BeginTran();
-            string sql = @"Select a.*,b.Name as TreeName,c.Name as ShopName from [T_Admin] a,[T_Tree] b,[T_Shop] c  Where a.TreeId = b.Id And a.TreeId in (" + ids + ") And a.ShopId = c.Id";
-            DataTable dt = sqlh.GetDataSet(sql).Tables[0];
+            string[] idArr = ids.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            List<DbParam> ps = new List<DbParam>();
+            List<string> names = new List<string>();
+            for (int i = 0; i < idArr.Length; i++)
+            {
+                names.Add("@TreeId" + i);
+                ps.Add(new DbParam("TreeId" + i, DbType.String, 200, idArr[i].Trim().Trim('\'')));
+            }
+            string sql = @"Select a.*,b.Name as TreeName,c.Name as ShopName from [T_Admin] a,[T_Tree] b,[T_Shop] c  Where a.TreeId = b.Id And a.TreeId in (" + string.Join(",", names.ToArray()) + ") And a.ShopId = c.Id";
+            DataTable dt = sqlh.GetDataSet(sql, ps.ToArray()).Tables[0];
             sqlh.Commit();
             return dt;
         }
