@@ -266,6 +266,10 @@ namespace Tests
             Assert.Equal(100m, after.OwedMoney);
             Assert.Empty(MoneyOf(deleted.Id));
             Assert.Empty(b_DinnerSale.GetAllMemberDinnerItem(member.Id).Rows);
+
+            // Its cancel already took its points back, so deleting the cancelled sale takes none.
+            b_DinnerSale.DeleteDinnerSale(cancelled.Id);
+            Assert.Equal(0m, b_Member.GetById(member.Id).Mark);
         }
     }
 }

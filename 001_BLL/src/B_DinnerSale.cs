@@ -319,10 +319,10 @@ namespace BLL
                 // below then throw and trigger the rollback.
                 E_DinnerSale e_DinnerSale = sqlh.GetById<E_DinnerSale>(dinnerSaleId);
 
-                if (e_DinnerSale.PayMark > 0)
+                if (e_DinnerSale.PayMark - e_DinnerSale.CancelMark > 0)
                 {
                     string sql1 = "Update [T_Member] Set Mark = Mark - @PayMark Where Id = @MemberId";
-                    sqlh.Execute(sql1, new DbParam("PayMark", DbType.Decimal, 200, e_DinnerSale.PayMark),
+                    sqlh.Execute(sql1, new DbParam("PayMark", DbType.Decimal, 200, e_DinnerSale.PayMark - e_DinnerSale.CancelMark),
                             new DbParam("MemberId", DbType.String, 200, e_DinnerSale.MemberId));
                 }
 
