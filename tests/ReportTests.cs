@@ -129,6 +129,8 @@ namespace Tests
             DataTable consume = b_Report.GetMemberConsumeOrder(From, To, Shop);
             Assert.Equal(70m, Dec(Row(consume, "MemberId", member), "consume"));
             Assert.Equal(100m, Dec(Row(consume, "MemberId", member2), "consume"));
+            // Another shop's ranking counts none of these bills.
+            Assert.Empty(b_Report.GetMemberConsumeOrder(From, To, Guid.NewGuid().ToString()).Rows);
 
             // ConsumeToMark gives one point per yuan.
             DataTable marks = b_Report.GetMemberMarkOrder();

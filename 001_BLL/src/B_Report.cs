@@ -125,9 +125,14 @@ namespace BLL
             // that member, so a member row appears once, carrying their total as consume.
             string sql = @"Select * from (Select Sum(a.NeedPay) as consume,a.MemberId from [T_Bill] a,[T_Member] b 
             where a.MemberId = b.Id And a.State = '已结算' And a.PayTime >= @From And a.PayTime <= @To  ";
+            if (shopId != "")
+            {
+                sql = sql + " And a.ShopId = @ShopId ";
+                pars.Add(new DbParam("ShopId", DbType.String, 200, shopId));
+            }
             sql = sql + @"Group by a.MemberId ) as t1 left join (select * from [T_Member] ) as t2 on t1.MemberId = t2.Id";
 
-            DataTable detail = sqlh.GetDataSet(sql, new DbParam("From", DbType.DateTime, 32, from), new DbParam("To", DbType.DateTime, 32, to)).Tables[0];
+            DataTable detail = sqlh.GetDataSet(sql, pars).Tables[0];
             sqlh.Commit();
             return detail;
         }
