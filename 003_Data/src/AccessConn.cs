@@ -120,10 +120,9 @@ namespace Data
                         // OLE DB binds parameters by position, not by name, so the list order must
                         // match the order of the placeholders in the SQL text.
                         cmd.Parameters.Add(dbparam.ParamNames, DbTypeConvert(dbparam.ParamType), Convert.ToInt32(dbparam.Size));
-                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values;
-                        // This throws if a parameter's Values is null, because ToString is called
-                        // on a null reference.
-                        Console.WriteLine(dbparam.ParamNames+" "+dbparam.Values.ToString());
+                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values ?? DBNull.Value;
+                        // A parameter whose Values is null is printed with an empty value.
+                        Console.WriteLine(dbparam.ParamNames+" "+dbparam.Values);
                     }
                     i++;
                 }
@@ -163,8 +162,8 @@ namespace Data
                     {
                         DbParam dbparam = param[i];
                         cmd.Parameters.Add(dbparam.ParamNames, DbTypeConvert(dbparam.ParamType), Convert.ToInt32(dbparam.Size));
-                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values;
-                        Console.WriteLine(dbparam.ParamNames+" "+dbparam.Values.ToString());
+                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values ?? DBNull.Value;
+                        Console.WriteLine(dbparam.ParamNames+" "+dbparam.Values);
                     }
 
                 }
@@ -204,7 +203,7 @@ namespace Data
                         OleDbType dbType = DbTypeConvert(dbparam.ParamType);
                         cmd.Parameters.Add(dbparam.ParamNames, dbType, System.Convert.ToInt32(dbparam.Size));
                         // A null VarChar value is replaced with an empty string before binding.
-                        // Nulls of other types are passed through unchanged.
+                        // Nulls of other types are bound as DBNull.Value.
                         if (dbparam.Values == null)
                             switch (dbType)
                             {
@@ -218,7 +217,7 @@ namespace Data
                                     break;
                             }
 
-                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values;
+                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values ?? DBNull.Value;
                     }
                 }
                 result = System.Convert.ToInt32(cmd.ExecuteNonQuery());
