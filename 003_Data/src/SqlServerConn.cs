@@ -117,7 +117,7 @@ namespace Data
                         // SqlClient binds parameters by name, so ParamNames must match the
                         // placeholder in the SQL text, including the @ prefix.
                         cmd.Parameters.Add(dbparam.ParamNames, DbTypeConvert(dbparam.ParamType), Convert.ToInt32(dbparam.Size));
-                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values;
+                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values ?? DBNull.Value;
                     }
                     i++;
                 }
@@ -157,7 +157,7 @@ namespace Data
                     {
                         DbParam dbparam = param[i];
                         cmd.Parameters.Add(dbparam.ParamNames, DbTypeConvert(dbparam.ParamType), Convert.ToInt32(dbparam.Size));
-                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values;
+                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values ?? DBNull.Value;
                     }
 
                 }
@@ -195,7 +195,7 @@ namespace Data
                         SqlDbType dbType = DbTypeConvert(dbparam.ParamType);
                         cmd.Parameters.Add(dbparam.ParamNames, dbType, System.Convert.ToInt32(dbparam.Size));
                         // A null VarChar value is bound as an empty string and written back into
-                        // the caller's DbParam. Nulls of other types are passed through unchanged.
+                        // the caller's DbParam. Nulls of other types are bound as a database null.
                         if (dbparam.Values == null)
                             switch (dbType)
                             {
@@ -206,7 +206,7 @@ namespace Data
                                 default:
                                     break;
                             }
-                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values;
+                        cmd.Parameters[dbparam.ParamNames].Value = dbparam.Values ?? DBNull.Value;
                     }
                 }
                 // ExecuteNonQuery returns -1 for statements that do not report affected rows,
