@@ -26,16 +26,18 @@ namespace Controls
                     // TreeNode flag.
                     node.Expand();
                     this.ResetNodes(node);
-                    // Commit only on success; returning null when no root matches leaves the
-                    // transaction open.
+                    // Commit here on success; the no-match and error paths also end the
+                    // transaction.
                     sqlh.Commit();
                     return new TreeNodeExt[] { node };
                 }
                 // Callers must handle null, not an empty array, when no row has this RootType.
+                sqlh.Commit();
                 return null;
             }
             catch(Exception ex)
             {
+                sqlh.Rollback();
                 throw ex;
             }
         }
