@@ -151,11 +151,7 @@ namespace Controls.ComboBox
             {
                 dt = b_Combo.GetComboListOrderByOrderNumAsc(buzType);
 
-                // The data source is set from the worker thread, not from the UI thread that owns
-                // the control.
-                DataSource = dt;
-                DisplayMember = E_Combo.DISPLAYTEXT;
-                ValueMember = E_Combo.VALUE1;
+                // Only the data is fetched here; it is bound in bw_RunWorkerCompleted on the UI thread.
 
                 if (e.Argument != null)
                 {
@@ -169,10 +165,6 @@ namespace Controls.ComboBox
                 if (DataQuery != null)
                 {
                     DataQuery();
-                    
-                    DataSource = queryData;
-                    DisplayMember = selfBindDisplayMember;
-                    ValueMember = selfBindValueMember;
 
                     if (e.Argument != null)
                     {
@@ -184,6 +176,19 @@ namespace Controls.ComboBox
 
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (!selfBind)
+            {
+                DataSource = dt;
+                DisplayMember = E_Combo.DISPLAYTEXT;
+                ValueMember = E_Combo.VALUE1;
+            }
+            else if (DataQuery != null)
+            {
+                DataSource = queryData;
+                DisplayMember = selfBindDisplayMember;
+                ValueMember = selfBindValueMember;
+            }
+
             if (Items.Count > 0)
             {
                 // The first item is selected first, so a value that is not in the list leaves the
