@@ -138,6 +138,9 @@ namespace Controls.DataGridView
         public VDataGridView()
         {
             InitializeComponent();
+
+            bw.DoWork += new DoWorkEventHandler(bw_DoWork);
+            bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_RunWorkerCompleted);
         }
 
         /// <summary>
@@ -207,7 +210,7 @@ namespace Controls.DataGridView
             {
                 this.ColumnWidthChanged -= new DataGridViewColumnEventHandler(VDataGridView_ColumnWidthChanged);
                 // The settings row is looked up by BuzType; when none exists dgvCols stays null,
-                // and the foreach below throws on it.
+                // and the foreach below has nothing to apply.
                 E_DataGridView dgv = b_DataGridView.GetByUnqkey("BuzType", buzType);
 
                 List<E_DataGridViewCol> dgvCols = null;
@@ -223,7 +226,7 @@ namespace Controls.DataGridView
                     this.Columns[i].Visible = false;
                 }
 
-                foreach (E_DataGridViewCol dgvCol in dgvCols)
+                foreach (E_DataGridViewCol dgvCol in dgvCols ?? new List<E_DataGridViewCol>())
                 {
                     // The stored column name must match a column in the bound data; when it does
                     // not, the indexer returns null and the next line throws.
