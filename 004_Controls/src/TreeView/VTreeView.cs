@@ -150,6 +150,10 @@ namespace Controls.TreeView
             try
             {
                 this.Nodes.Clear();
+                if (e.Error != null)
+                {
+                    return;
+                }
                 this.Nodes.AddRange(nodes);
                 this.ExpandAll();
 
@@ -168,11 +172,10 @@ namespace Controls.TreeView
                     onTreeSeted((TreeNodeExt)this.SelectedNode);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // "throw ex" resets the stack trace, so the catch only rethrows and adds no
-                // handling of its own.
-                throw ex;
+                // The catch only rethrows and adds no handling of its own.
+                throw;
             }
         }
 
