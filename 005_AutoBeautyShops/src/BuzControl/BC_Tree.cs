@@ -47,11 +47,15 @@ namespace AutoBeautyShops.BuzControl
         }
 
         /// <summary>
-        /// Needs a selected node. The new node is only added to the view here. It is saved when
+        /// Does nothing without a selected node. The new node is only added to the view here. It is saved when
         /// label editing ends: its fresh Guid is not yet stored, so it takes the insert branch.
         /// </summary>
         private void btn_Add_Click(object sender, EventArgs e)
         {
+            if (this.vTreeView1.SelectedNode == null)
+            {
+                return;
+            }
             TreeNodeExt node = new TreeNodeExt();
             node.Text = "新子项";
             node.Id = Guid.NewGuid().ToString();
@@ -62,12 +66,20 @@ namespace AutoBeautyShops.BuzControl
 
         private void btn_Update_Click(object sender, EventArgs e)
         {
+            if (this.vTreeView1.SelectedNode == null)
+            {
+                return;
+            }
             this.vTreeView1.SelectedNode.BeginEdit();
         }
 
         private void btn_Del_Click(object sender, EventArgs e)
         {
             TreeNodeExt node = (this.vTreeView1.SelectedNode as TreeNodeExt);
+            if (node == null)
+            {
+                return;
+            }
             // Only leaf nodes get past this check.
             if (node.Nodes.Count > 0)
             {
