@@ -70,16 +70,18 @@ namespace AutoBeautyShops
             cob_dgv.ValueMember = "Id";
 
             // Selecting index 0 raises SelectedValueChanged once the handler is attached, so
-            // cob_DgvCols refills without a separate call; if the list is empty, setting index 0
-            // throws.
-            cob_dgv.SelectedIndex = 0;
+            // cob_DgvCols refills without a separate call; if the list is empty, no index is set.
+            if (cob_dgv.Items.Count > 0)
+                cob_dgv.SelectedIndex = 0;
         }
 
         private void dgvColList()
         {
             B_DataGridViewCol b_DataGridViewCol = new B_DataGridViewCol();
-            // SelectedValue is null when nothing is selected, and ToString then throws; this
-            // relies on dgvList having selected an entry first.
+            // SelectedValue is null when nothing is selected, and the column list is then left
+            // as it is.
+            if (cob_dgv.SelectedValue == null)
+                return;
             cob_DgvCols.DataSource = b_DataGridViewCol.GetListByUnqkey("DgvId", cob_dgv.SelectedValue.ToString());
             cob_DgvCols.DisplayMember = "ChnName";
             cob_DgvCols.ValueMember = "Id";
