@@ -26,8 +26,8 @@ namespace AutoBeautyShops
             Application.Run(new Frm_Login());
         }
         /// <summary>
-        /// Sorts UI-thread exceptions by exact message text. Connect and execute errors are shown
-        /// and swallowed. Any other message falls through with no warning.
+        /// Sorts UI-thread exceptions by exact message text. Connect, query and execute errors are shown
+        /// and swallowed. Any other message is shown as a general error.
         /// </summary>
         private static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
@@ -42,14 +42,17 @@ namespace AutoBeautyShops
             {
                 MessageBox.Show("获取数据失败，是不是网络比较慢，或者您的操作太快，请稍等后再试一次", "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
-                // Unlike the other two cases, a query error is shown and then thrown again out of
-                // the handler.
-                throw  e .Exception  ; 
+                // Like the other two cases, a query error is shown and then swallowed.
+                return;
             }
             else if (e.Exception.Message == "DataBase Execute Error")
             {
                 MessageBox.Show("操作失败，请稍后重试", "警告", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
+            }
+            else
+            {
+                MessageBox.Show(e.Exception.ToString(), "警告", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
         }
