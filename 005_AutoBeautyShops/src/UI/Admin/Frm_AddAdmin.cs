@@ -85,15 +85,7 @@ namespace AutoBeautyShops.UI.Admin
         {
             this.e_AdminPowerList.Clear();
             e_AdminPowerList = this.b_AdminPowerMapp.GetListByUnqkey("AdminId", id);
-            E_AdminPowerMapp e_AdminPowerMapp = new E_AdminPowerMapp();
-            e_AdminPowerMapp.TreeId = ((TreeNodeExt)this.bC_Tree1.Tree.Nodes[0]).Id;
            
-            Console.WriteLine("TopNpde:" + this.bC_Tree1.Tree.Nodes[0].Text);
-            if (e_AdminPowerList.Find(delegate(E_AdminPowerMapp c) { return c.TreeId == e_AdminPowerMapp.TreeId; }) != null)
-            {
-                this.bC_Tree1.Tree.Nodes[0].Checked = true;
-            }
-            ReadAdminPowerList(this.bC_Tree1.Tree.Nodes[0]);
         }
 
         private class PowerEqualityComparer : IEqualityComparer<E_AdminPowerMapp>
@@ -123,6 +115,19 @@ namespace AutoBeautyShops.UI.Admin
 
         private void bw_PowerReader_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("权限加载失败：" + e.Error.Message);
+                return;
+            }
+            E_AdminPowerMapp e_AdminPowerMapp = new E_AdminPowerMapp();
+            e_AdminPowerMapp.TreeId = ((TreeNodeExt)this.bC_Tree1.Tree.Nodes[0]).Id;
+            Console.WriteLine("TopNpde:" + this.bC_Tree1.Tree.Nodes[0].Text);
+            if (e_AdminPowerList.Find(delegate(E_AdminPowerMapp c) { return c.TreeId == e_AdminPowerMapp.TreeId; }) != null)
+            {
+                this.bC_Tree1.Tree.Nodes[0].Checked = true;
+            }
+            ReadAdminPowerList(this.bC_Tree1.Tree.Nodes[0]);
             this.initSuccess = true;
         }
 
