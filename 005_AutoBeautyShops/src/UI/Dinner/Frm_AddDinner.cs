@@ -137,10 +137,18 @@ namespace AutoBeautyShops.UI.Dinner
         }
         private bool FormCheck()
         {
-            // A package must have at least one item. This is the only check made before saving.
+            // A package must have at least one item, and the mark, price and effect time must be
+            // numbers.
             if (bC_DateGridView1.Dgv.Rows.Count == 0)
             {
                 MessageBox.Show("您没有设置套餐的优惠项，套餐必须有优惠项", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            int intValue;
+            decimal decValue;
+            if (!int.TryParse(tb_Mark.Text, out intValue) || !decimal.TryParse(tb_Price.Text, out decValue) || !int.TryParse(tb_EffectTime.Text, out intValue))
+            {
+                MessageBox.Show("积分、价格和有效时间必须填写正确的数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
@@ -161,9 +169,8 @@ namespace AutoBeautyShops.UI.Dinner
             // DinnerId.
             dinn.Id = Guid.NewGuid().ToString();
             dinn.Name = tb_Name.Text;
-            // Convert throws FormatException for empty or non-numeric text. FormCheck only checks
-            // that items exist, so tb_Mark, tb_Price and tb_EffectTime are not checked before this
-            // point.
+            // Convert throws FormatException for empty or non-numeric text. FormCheck has already
+            // checked that tb_Mark, tb_Price and tb_EffectTime hold numbers before this point.
             dinn.Mark = Convert.ToInt32(tb_Mark.Text);
             dinn.Price = Convert.ToDecimal(tb_Price.Text);
             dinn.AddTime = DateTime.Now;
