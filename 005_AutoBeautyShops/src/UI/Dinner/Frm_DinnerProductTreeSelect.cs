@@ -525,6 +525,17 @@ namespace AutoBeautyShops.UI.Dinner
             // the one shown before editing.
             bC_DateGridView2.Dgv.EndEdit();
 
+            for (int i = 0; i < bC_DateGridView2.Dgv.Rows.Count; i++)
+            {
+                object rate = bC_DateGridView2.Dgv.Rows[i].Cells[col_DinnerValue.Name].Value;
+                decimal parsedRate;
+                if (rate != null && !decimal.TryParse(rate.ToString(), out parsedRate))
+                {
+                    MessageBox.Show("折扣率必须为数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
             // Each confirm builds a fresh list, replacing anything the caller assigned to
             // DinnerItemList.
             dinnerItemList = new List<Entity.E_DinnerItem>(); 
@@ -546,7 +557,7 @@ namespace AutoBeautyShops.UI.Dinner
                         {
                             item.Times = 0;
                             // A null cell becomes 0, text such as "0.8" becomes 0.8m, and
-                            // non-numeric text throws FormatException.
+                            // non-numeric text is refused with a warning before this loop.
                             item.Discount = Convert.ToDecimal(bC_DateGridView2.Dgv.Rows[i].Cells[col_DinnerValue.Name].Value);
                             item.LowestPrice = 0;
                             // The format string receives the category name first and the rate

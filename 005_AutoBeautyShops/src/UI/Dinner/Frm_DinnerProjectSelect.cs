@@ -171,6 +171,17 @@ namespace AutoBeautyShops.UI.Dinner
             // Commits a cell still being edited, so its typed value is read below rather than the
             // old one.
             bC_DateGridView2.Dgv.EndEdit();
+
+            for (int i = 0; i < bC_DateGridView2.Dgv.Rows.Count; i++)
+            {
+                object rate = bC_DateGridView2.Dgv.Rows[i].Cells[col_DinnerValue.Name].Value;
+                decimal parsedRate;
+                if (rate != null && !decimal.TryParse(rate.ToString(), out parsedRate))
+                {
+                    MessageBox.Show("折扣率必须为数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
             dinnerItemList = new List<E_DinnerItem>();
             for (int i = 0; i < bC_DateGridView2.Dgv.Rows.Count; i++)
             {
