@@ -148,7 +148,11 @@ namespace AutoBeautyShops.UI.Member
         /// </summary>
         private void btn_Del_Click(object sender, EventArgs e)
         {
-
+            if (!SysPowerManager.IsHavePower(SysPowerManager.添加客户))
+            {
+                SysPowerManager.NoThisPower();
+                return;
+            }
             if (this.bC_DateGridView1.Dgv.SelectedRows.Count > 0)
             {
                 string id = this.bC_DateGridView1.Dgv.SelectedRows[0].Cells["Id"].Value.ToString();
