@@ -63,6 +63,7 @@ namespace AutoBeautyShops.UI.Admin
                 return;
             }
             Frm_AddAdmin frm = new Frm_AddAdmin();
+            if (bC_Tree1.Tree.SelectedNode == null) return;
             frm.TreeId = ((TreeNodeExt)bC_Tree1.Tree.SelectedNode).Id;
             if (frm.ShowDialog() == DialogResult.OK)
             {

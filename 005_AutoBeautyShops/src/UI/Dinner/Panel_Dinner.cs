@@ -64,6 +64,7 @@ namespace AutoBeautyShops.UI.Dinner
                 return;
             }
             Frm_AddDinner frm = new Frm_AddDinner();
+            if (bC_Tree1.Tree.SelectedNode == null) return;
             frm.TreeId = ((TreeNodeExt)bC_Tree1.Tree.SelectedNode).Id;
             if (frm.ShowDialog() == DialogResult.OK)
             {

@@ -115,6 +115,7 @@ namespace AutoBeautyShops.UI.Member
                 }
             }
             Frm_AddMember frm = new Frm_AddMember();
+            if (bC_Tree1.Tree.SelectedNode == null) return;
             frm.TreeId = ((Controls.TreeNodeExt)bC_Tree1.Tree.SelectedNode).Id;
             if (frm.ShowDialog() == DialogResult.OK)
             {

@@ -538,8 +538,8 @@ namespace AutoBeautyShops.UI.Money
                 return;
             }
             Frm_AddMoney frm = new Frm_AddMoney();
-            // The selected tree node is cast and read straight away, so a node must be selected
-            // when this runs.
+            // Nothing opens while no tree node is selected.
+            if (bC_Tree1.Tree.SelectedNode == null) return;
             frm.TreeId = ((TreeNodeExt)bC_Tree1.Tree.SelectedNode).Id;
             if (frm.ShowDialog() == DialogResult.OK)
             {

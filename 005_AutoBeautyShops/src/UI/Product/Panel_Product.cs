@@ -105,9 +105,12 @@ namespace AutoBeautyShops.UI.Product
                 return;
             }
             Frm_AddProduct frm = new Frm_AddProduct();
-            // Assumes a tree node is selected; with no selection the cast yields null and reading
-            // Id throws.
-            frm.TreeId = ((TreeNodeExt)bC_Tree1.Tree.SelectedNode).Id;
+            // TreeId is set only when a tree node is selected.
+            TreeNodeExt selectedNode = bC_Tree1.Tree.SelectedNode as TreeNodeExt;
+            if (selectedNode != null)
+            {
+                frm.TreeId = selectedNode.Id;
+            }
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 bC_DateGridView1.Dgv.Query();

@@ -85,6 +85,7 @@ namespace AutoBeautyShops.UI.Provider
 		{
 			Frm_AddProvider frm = new Frm_AddProvider();
 			// New suppliers go under the currently selected tree node.
+			if (this.bC_Tree1.Tree.SelectedNode == null) return;
 			frm.TreeId = ((Controls.TreeNodeExt)this.bC_Tree1.Tree.SelectedNode).Id;
 			if (frm.ShowDialog() == DialogResult.OK)
 			{
@@ -107,6 +108,7 @@ namespace AutoBeautyShops.UI.Provider
 				{
 					Frm_AddProvider frm = new Frm_AddProvider();
 					frm.Id = row.Cells["Id"].Value.ToString();
+					if (this.bC_Tree1.Tree.SelectedNode == null) return;
 					frm.TreeId = ((Controls.TreeNodeExt)this.bC_Tree1.Tree.SelectedNode).Id;
 					if (frm.ShowDialog() == DialogResult.OK)
 					{

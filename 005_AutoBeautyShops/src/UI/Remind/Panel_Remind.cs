@@ -105,8 +105,8 @@ namespace AutoBeautyShops.UI.Remind
                 SysPowerManager.NoThisPower(); return;
             }
             Frm_AddRemind frm_AddRemind = new Frm_AddRemind();
-            // Assumes a tree node is selected; with none, the cast yields null and reading Id
-            // throws.
+            // Nothing opens while no tree node is selected.
+            if (bC_Tree1.Tree.SelectedNode == null) return;
             frm_AddRemind.TreeId = ((Controls.TreeNodeExt)bC_Tree1.Tree.SelectedNode).Id;
             if (frm_AddRemind.ShowDialog() == DialogResult.OK)
             {
@@ -124,6 +124,7 @@ namespace AutoBeautyShops.UI.Remind
             {
                 Frm_AddRemind frm_AddRemind = new Frm_AddRemind();
                 frm_AddRemind.Id = this.dgv_RemindList.Dgv.SelectedRows[0].Cells["Id"].Value.ToString();
+                if (bC_Tree1.Tree.SelectedNode == null) return;
                 frm_AddRemind.TreeId = ((Controls.TreeNodeExt)bC_Tree1.Tree.SelectedNode).Id;
                 if (frm_AddRemind.ShowDialog() == DialogResult.OK)
                 {
