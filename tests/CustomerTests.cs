@@ -325,25 +325,39 @@ namespace Tests
         }
 
         [Fact]
-        public void EditingAWeeklyReminderKeepsItsWeekdayAndNextDate()
+        public void EditingARecurringReminderKeepsItsDayAndNextDate()
         {
             string id = AddMember("郑十", "粤A00001");
             DateTime sunday = new DateTime(2026, 12, 13);
             E_Remind weekly = new E_Remind { Id = Guid.NewGuid().ToString(), TreeId = RemindTree, MemberId = id, CarNo = "粤A00001", Type = "循环提醒", IsCir = "是", CirType = "每周", R_WeekDay = 3, Remind = "洗车", State = "未联系", AddTime = sunday, NextRemindTime = sunday.AddDays(3), PrevTime = From };
-            new B_Remind().Add(weekly);
+            string weekDay;
+            E_Remind saved = SaveUnchanged(weekly, out weekDay);
+            Assert.Equal("3", weekDay);
+            Assert.Equal(3, saved.R_WeekDay);
+            Assert.Equal(sunday.AddDays(3), saved.NextRemindTime);
+
+            // Day 31 of a monthly reminder added in November falls on the 30th.
+            DateTime november = new DateTime(2026, 11, 10);
+            E_Remind monthly = new E_Remind { Id = Guid.NewGuid().ToString(), TreeId = RemindTree, MemberId = id, CarNo = "粤A00001", Type = "循环提醒", IsCir = "是", CirType = "每月", R_Day = 31, Remind = "保养", State = "未联系", AddTime = november, NextRemindTime = november, PrevTime = From };
+            Assert.Equal(new DateTime(2026, 11, 30), SaveUnchanged(monthly, out weekDay).NextRemindTime);
+        }
+
+        /// <summary>
+        /// Panel_Remind's 修改提醒信息 on a stored reminder, saved unchanged; weekDay is the weekday the window showed.
+        /// </summary>
+        static E_Remind SaveUnchanged(E_Remind remind, out string weekDay)
+        {
+            new B_Remind().Add(remind);
             BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
-            // Panel_Remind's 修改提醒信息, saved without touching the weekday.
-            using (Frm_AddRemind form = new Frm_AddRemind { Id = weekly.Id, TreeId = RemindTree })
+            using (Frm_AddRemind form = new Frm_AddRemind { Id = remind.Id, TreeId = RemindTree })
             {
                 form.Show();
                 Func<string, VComboBox> combo = name => (VComboBox)typeof(Frm_AddRemind).GetField(name, own).GetValue(form);
                 Until(() => combo("cob_WeekDay").IsDataLoadSuccess && combo("cob_CirType").IsDataLoadSuccess && combo("cob_State").IsDataLoadSuccess);
-                Assert.Equal("3", Convert.ToString(combo("cob_WeekDay").SelectedValue));
+                weekDay = Convert.ToString(combo("cob_WeekDay").SelectedValue);
                 typeof(Frm_AddRemind).GetMethod("btn_Update_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
             }
-            E_Remind saved = new B_Remind().GetById(weekly.Id);
-            Assert.Equal(3, saved.R_WeekDay);
-            Assert.Equal(sunday.AddDays(3), saved.NextRemindTime);
+            return new B_Remind().GetById(remind.Id);
         }
 
         internal static void Until(Func<bool> done)

@@ -233,8 +233,8 @@ namespace AutoBeautyShops.UI.Remind
                     remind.NextRemindTime =startTime < dtp_AddTime.Value.Date? startTime.AddYears(1):startTime;//当提醒日期小于添加日期改为1年后提醒
                     break;
                 case "每月":
-                    startTime = Convert.ToDateTime(dtp_AddTime.Value.Date.Year.ToString()
-                        + "-" + dtp_AddTime.Value.Date.Month.ToString() + "-" + tb_Day.Text);
+                    startTime = new DateTime(dtp_AddTime.Value.Date.Year, dtp_AddTime.Value.Date.Month,
+                        Math.Min(Convert.ToInt32(tb_Day.Text), DateTime.DaysInMonth(dtp_AddTime.Value.Date.Year, dtp_AddTime.Value.Date.Month)));
                     // With an add date of 20 June and day 10, the date is 10 June, which is
                     // earlier, so it becomes 10 July.
                     remind.NextRemindTime = startTime < dtp_AddTime.Value.Date ? startTime.AddMonths(1) : startTime;//当提醒日期小于添加日期改为当月下个月提醒
@@ -295,8 +295,8 @@ namespace AutoBeautyShops.UI.Remind
                         remind.NextRemindTime = startTime < dtp_AddTime.Value.Date ? startTime.AddYears(1) : startTime;//当提醒日期小于添加日期改为1年后提醒
                         break;
                     case "每月":
-                        startTime = Convert.ToDateTime(dtp_AddTime.Value.Date.Year.ToString()
-                            + "-" + dtp_AddTime.Value.Date.Month.ToString() + "-" + tb_Day.Text);
+                        startTime = new DateTime(dtp_AddTime.Value.Date.Year, dtp_AddTime.Value.Date.Month,
+                            Math.Min(Convert.ToInt32(tb_Day.Text), DateTime.DaysInMonth(dtp_AddTime.Value.Date.Year, dtp_AddTime.Value.Date.Month)));
                         remind.NextRemindTime = startTime < dtp_AddTime.Value.Date ? startTime.AddMonths(1) : startTime;//当提醒日期小于添加日期改为当月下个月提醒
                         break;
                     case "每周":
