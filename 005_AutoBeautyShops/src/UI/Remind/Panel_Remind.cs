@@ -120,6 +120,10 @@ namespace AutoBeautyShops.UI.Remind
         {
             // Edit and delete act only on the first selected row, and do nothing when no row is
             // selected.
+            if (!SysPowerManager.IsHavePower(SysPowerManager.添加客户提醒))
+            {
+                SysPowerManager.NoThisPower(); return;
+            }
             if (dgv_RemindList.Dgv.SelectedRows.Count > 0)
             {
                 Frm_AddRemind frm_AddRemind = new Frm_AddRemind();
@@ -137,6 +141,10 @@ namespace AutoBeautyShops.UI.Remind
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
+            if (!SysPowerManager.IsHavePower(SysPowerManager.添加客户提醒))
+            {
+                SysPowerManager.NoThisPower(); return;
+            }
             if (dgv_RemindList.Dgv.SelectedRows.Count > 0)
             {
                 if (MessageBox.Show(UIInfo.Default.DelProjectQues, UIInfo.Default.MessageBoxQuesTitle,
