@@ -180,12 +180,15 @@ namespace AutoBeautyShops.UI.Report
         /// <summary>
         /// The selection must happen while node_Bill is still present, because once it is removed
         /// Find returns an empty array and [0] would throw. Setting SelectedNode raises
-        /// AfterSelect, so the sales view is built and shown here.
+        /// AfterSelect, so the sales view is built and shown here when the user may see it.
         /// </summary>
         private void Panel_Report_Load(object sender, EventArgs e)
         {
             this.vTreeView1.ExpandAll();
-            vTreeView1.SelectedNode = vTreeView1.Nodes.Find("node_Bill", true)[0];
+            if (SysPowerManager.IsHavePower(SysPowerManager.开单统计))
+            {
+                vTreeView1.SelectedNode = vTreeView1.Nodes.Find("node_Bill", true)[0];
+            }
             #region 权限控制
             // Nodes[0] is the operations group and Nodes[1] the customer group, as laid out in the
             // designer. Each child is looked up by key, and a missing key yields null, so Remove
