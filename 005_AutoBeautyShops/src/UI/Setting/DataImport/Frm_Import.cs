@@ -61,13 +61,18 @@ namespace AutoBeautyShops.UI.Setting.DataImport
             }
         }
         /// <summary>
-        /// An exception thrown in bw_DoWork arrives in e.Error, which is not read here.
+        /// An exception thrown in bw_DoWork arrives in e.Error and is shown to the user.
         /// insertResult then keeps whatever value it held before.
         /// </summary>
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The dialog closes only on a true result. If the import fails, the grid is empty, or
-            // no Type branch matched, the dialog stays open and shows no message.
+            // no Type branch matched, the dialog stays open and shows no message unless an error was raised.
+            if (e.Error != null)
+            {
+                MessageBox.Show("导入失败：" + e.Error.Message);
+                return;
+            }
             if (insertResult)
             {
                 MessageBox.Show("成功导入！");
