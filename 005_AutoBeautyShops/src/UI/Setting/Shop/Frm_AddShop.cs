@@ -83,6 +83,8 @@ namespace AutoBeautyShops.UI.Setting.Shop
                 // Attached only after ValueMember is set, so the handler reads an area Id and not
                 // the bound row. Setting DataSource above therefore does not load any cities.
                 cob_Prev.SelectedIndexChanged += new EventHandler(cob_Prev_SelectedIndexChanged);
+                // Load the cities of the province already selected.
+                cob_Prev_SelectedIndexChanged(cob_Prev, EventArgs.Empty);
             }
             catch (Exception)
             {
