@@ -19,7 +19,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Staff, shops, settings and import (issue 10): the calls Panel_Admin, Frm_AddAdmin,
+    /// Staff, shops, settings and import: the calls Panel_Admin, Frm_AddAdmin,
     /// Panel_Shop, Frm_AddShop, the settings pages, Frm_PayType and Frm_Import make.
     /// </summary>
     public class AdminTests

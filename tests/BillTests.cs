@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Bills (issue 6): pick a customer, fill and save a bill, settle it, list it, cancel it,
+    /// Bills: pick a customer, fill and save a bill, settle it, list it, cancel it,
     /// through B_Bill and the classes the bill screens call, and the rules settling rests on.
     /// </summary>
     public class BillTests

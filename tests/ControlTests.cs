@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The shared controls of issue 4: the list grid and the shop and supplier lists.
+    /// The shared controls: the list grid and the shop and supplier lists.
     /// </summary>
     public class ControlTests
     {

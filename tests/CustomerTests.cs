@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Customers and reminders (issue 5), through the BLL calls the customer screens make.
+    /// Customers and reminders, through the BLL calls the customer screens make.
     /// </summary>
     public class CustomerTests
     {

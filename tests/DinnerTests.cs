@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Packages (issue 9): the calls Panel_Dinner, Frm_AddDinner and Frm_SaleDinner make.
+    /// Packages: the calls Panel_Dinner, Frm_AddDinner and Frm_SaleDinner make.
     /// </summary>
     public class DinnerTests
     {

@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Text messages (issue 12): the clients against the message-service stand-in (stubs/SmsService),
+    /// Text messages: the clients against the message-service stand-in (stubs/SmsService),
     /// started by each test on a free loopback port with an account "shop" holding 10 messages.
     /// </summary>
     public class MessageTests : IDisposable

@@ -9,7 +9,7 @@ using B_Account = Data.B_Account;
 namespace Tests
 {
     /// <summary>
-    /// Income and expense, accounts and transfers (issue 11), through the BLL calls of
+    /// Income and expense, accounts and transfers, through the BLL calls of
     /// Panel_Money, Frm_AddMoney, Panel_MoneyCount, Panel_Account, Frm_Account and Frm_TranAccount.
     /// </summary>
     public class MoneyTests

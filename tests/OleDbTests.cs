@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Issue 3: the Access engine's other job, reading an Excel sheet for the import.</summary>
+    /// <summary>The Access engine's other job, reading an Excel sheet for the import.</summary>
     public class OleDbTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Products, services and stock (issue 7), through the BLL calls of Panel_Product,
+    /// Products, services and stock, through the BLL calls of Panel_Product,
     /// Panel_Project, Frm_AddProduct, Frm_PosSet, Panel_InStore/Panel_OutStore and Panel_StoreIO.
     /// </summary>
     public class ProductTests

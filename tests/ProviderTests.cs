@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Suppliers and supplier payments (issue 8), through the BLL calls of Panel_Provider,
+    /// Suppliers and supplier payments, through the BLL calls of Panel_Provider,
     /// Frm_AddProvider, Panel_ProviderPay, Panel_ProviderPayIn/Out and Panel_ProviderPayRecord.
     /// </summary>
     public class ProviderTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The reports of Panel_Report (issue 11), each through the B_Report (or B_Member) call its
+    /// The reports of Panel_Report, each through the B_Report (or B_Member) call its
     /// screen makes, with totals from bills the test settles through B_Bill.PayBill.
     /// </summary>
     public class ReportTests

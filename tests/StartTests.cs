@@ -5,7 +5,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The start (issue 13): logging in through Frm_Login's own code.
+    /// The start: logging in through Frm_Login's own code.
     /// </summary>
     public class StartTests
     {

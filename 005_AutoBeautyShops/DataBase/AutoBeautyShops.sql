@@ -2,7 +2,7 @@
 -- stubs/OleDb runs the program's Jet SQL on SQLite). The build turns this script into the
 -- database file that BaseConn looks for.
 
--- == Schema (issue 3) ==
+-- == Schema ==
 -- One table an entity (002_Entity, and Controls' E_Combo, E_DataGridView, E_DataGridViewCol,
 -- E_Tree), one column a TableCol, typed after the entity's property so that Mono.Data.Sqlite
 -- gives the value back in that type: INT -> int, DECIMAL -> decimal, DATETIME -> DateTime
@@ -491,7 +491,7 @@ CREATE TABLE T_Tree (
 );
 
 
--- == First rows (issue 3) ==
+-- == First rows ==
 -- The rows the program reads by name. Dates as text 'yyyy-MM-dd HH:mm:ss'.
 
 -- The head shop, the first administrator (name admin, password 123456), the cash account and
@@ -693,7 +693,7 @@ INSERT INTO T_Area (Id, Name, ParentId) VALUES
 ('4401', '广州市', 44), ('4403', '深圳市', 44);
 
 
--- == Customers and reminders (issue 5) ==
+-- == Customers and reminders ==
 -- Grid layouts of the customer and reminder screens: T_DataGridView by BuzType, its columns in T_DataGridViewCol.
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-MemberList', '客户列表', 'MemberList', '客户列表');
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-MemberList-CardId', 'dgv-MemberList', 'CardId', '卡号', 80, 1, 1, 1, 1, 1);
@@ -789,7 +789,7 @@ INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visib
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-MemberDinnerItemUsedList-ItemName', 'dgv-MemberDinnerItemUsedList', 'ItemName', '项目', 120, 2, 1, 1, 1, 1);
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, ColWidth, Seq, Visible, Sortble, IsCustView, IsExcelExport) VALUES ('dgv-MemberDinnerItemUsedList-Times', 'dgv-MemberDinnerItemUsedList', 'Times', '次数', 50, 3, 1, 1, 1, 1);
 
--- == Bills (issue 6) ==
+-- == Bills ==
 -- Grid layouts of the billing screens (Panel_Bill, Frm_AddBill, Panel_BillMemberSelector; BillList and
 -- BillItemList also serve Panel_MemberBill), and the root of the bill categories (单据分类).
 INSERT INTO T_Tree (Id, ParentId, RootType, Flag, Name) VALUES
@@ -831,7 +831,7 @@ INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, S
 ('dgvc-BillDinnerItemList-Discount', 'dgv-BillDinnerItemList', 'Discount', '折扣', 30, 50, 4, 1, 1, 1, 1, '', 0, 0, 1, 0),
 ('dgvc-BillDinnerItemList-LowestPrice', 'dgv-BillDinnerItemList', 'LowestPrice', '定价', 30, 50, 5, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
--- == Products and stock (issue 7) ==
+-- == Products and stock ==
 
 -- Grid layouts of the product, service and stock screens (ColName = a column of the grid's query).
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
@@ -906,7 +906,7 @@ INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGloba
 ('cmb-StoreIOListType-9', 'StoreIOListType', '报损', '报损', '', 9, '是', ''),
 ('cmb-StoreIOListType-10', 'StoreIOListType', '销售', '销售', '', 10, '是', '');
 
--- == Suppliers (issue 8) ==
+-- == Suppliers ==
 
 -- Grid layouts of the supplier screens (ColName = a column of the grid's query).
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
@@ -974,7 +974,7 @@ INSERT INTO T_Combo (Id, BuzType, DisplayText, Value1, Value2, OrderNum, IsGloba
 ('cmb-ProviderPayListType-6', 'ProviderPayListType', '预收款', '预收款', '', 6, '是', ''),
 ('cmb-ProviderPayListType-7', 'ProviderPayListType', '预收款退款', '预收款退款', '', 7, '是', '');
 
--- == Packages (issue 9) ==
+-- == Packages ==
 -- Grid layouts of the package screens: T_DataGridView by BuzType, its columns in T_DataGridViewCol.
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerList', '套餐列表', 'DinnerList', '套餐列表');
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerList-Name', 'dgv-DinnerList', 'Name', '套餐名称', 30, 150, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
@@ -998,7 +998,7 @@ INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, S
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-DinnerProductSelectList', '商品选择', 'DinnerProductSelectList', '商品选择');
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-DinnerProductSelectList-ProductName', 'dgv-DinnerProductSelectList', 'ProductName', '商品名称', 30, 260, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
--- == Staff, shops, settings, import (issue 10) ==
+-- == Staff, shops, settings, import ==
 -- Grid layouts of the staff and shop lists.
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES ('dgv-AdminList', '员工列表', 'AdminList', '员工列表');
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-AdminList-Name', 'dgv-AdminList', 'Name', '姓名', 30, 100, 1, 1, 1, 1, 1, '', 0, 0, 1, 0);
@@ -1022,7 +1022,7 @@ INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, S
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-AddTime', 'dgv-ShopList', 'AddTime', '添加时间', 30, 130, 10, 1, 1, 1, 1, '', 0, 0, 1, 0);
 INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, Seq, Visible, Sortble, IsCustView, IsCanNull, DataType, MinValue, MaxValue, IsExcelExport, IsExcelCount) VALUES ('dgv-ShopList-Remark', 'dgv-ShopList', 'Remark', '备注', 30, 150, 11, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
--- == Money and reports (issue 11) ==
+-- == Money and reports ==
 -- Grid layouts of the money screens and the reports: one T_DataGridView row per grid BuzType,
 -- and its shown columns (a column the query returns but not listed here stays hidden).
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
@@ -1111,7 +1111,7 @@ WITH c(BuzType, ColName, ChnName, ColWidth) AS (VALUES
 SELECT 'dgvcol-' || c.BuzType || '-' || c.ColName, 'dgv-' || c.BuzType, c.ColName, c.ChnName, 30, c.ColWidth, 0, 1, 1,
   1, 1, '', 0, 0, 1, 0 FROM c;
 
--- == Text messages (issue 12) ==
+-- == Text messages ==
 -- The recipients list of Frm_Message (B_Report.GetSendMessageList: Descr, Phone), filled by its
 -- import buttons.
 INSERT INTO T_DataGridView (Id, Name, BuzType, ExcelExportTitle) VALUES
@@ -1120,4 +1120,4 @@ INSERT INTO T_DataGridViewCol (Id, DgvId, ColName, ChnName, Minsize, ColWidth, S
 ('dgvc-SendMessageList-Descr', 'dgv-SendMessageList', 'Descr', '接收对象', 30, 400, 1, 1, 1, 1, 1, '', 0, 0, 1, 0),
 ('dgvc-SendMessageList-Phone', 'dgv-SendMessageList', 'Phone', '手机号码', 30, 150, 2, 1, 1, 1, 1, '', 0, 0, 1, 0);
 
--- == The start (issue 13) ==
+-- == The start ==
