@@ -9,5 +9,5 @@ export MONO_IOMAP=all
 mono stubs/SmsService/bin/Debug/net48/SmsService.exe stubs/SmsService/bin/data 8765 13800000000=500 &
 sms=$!
 trap 'kill $sms' EXIT
-cd 005_AutoBeautyShops/bin/Debug/net48
+cd AutoBeautyShops/bin/Debug/net48
 if [ -n "$DISPLAY" ]; then mono AutoBeautyShops.exe; else xvfb-run -a -s "-screen 0 1366x768x24" mono AutoBeautyShops.exe; fi

@@ -3,7 +3,7 @@
 -- database file that BaseConn looks for.
 
 -- == Schema ==
--- One table an entity (002_Entity, and Controls' E_Combo, E_DataGridView, E_DataGridViewCol,
+-- One table an entity (Entity, and Controls' E_Combo, E_DataGridView, E_DataGridViewCol,
 -- E_Tree), one column a TableCol, typed after the entity's property so that Mono.Data.Sqlite
 -- gives the value back in that type: INT -> int, DECIMAL -> decimal, DATETIME -> DateTime
 -- (stored as text 'yyyy-MM-dd HH:mm:ss'), BOOLEAN -> bool, TEXT -> string. Ids are Guid
