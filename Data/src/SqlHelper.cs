@@ -179,7 +179,7 @@ namespace Data
         {
             T en = System.Activator.CreateInstance<T>();
             Type type = en.GetType();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             // The parameter below is named without "@", unlike in GetById, so the name that binds
             // depends on the conn implementation.
             string sql = "Delete  From " + tableObj.TableName + " Where " + tableObj.IdentKey.ColName + " = @" + tableObj.IdentKey.ColName;
@@ -193,7 +193,7 @@ namespace Data
         {
             T en = System.Activator.CreateInstance<T>();
             Type type = en.GetType();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             // key is concatenated straight into the SQL, so it must be a column name and never
             // user input. The type and size are taken from IdentKey whatever the key column
             // actually is.
@@ -212,7 +212,7 @@ namespace Data
         {
             T en = System.Activator.CreateInstance<T>();
             Type type = en.GetType();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             string sql = "Select * From " + tableObj.TableName + " Where " + tableObj.IdentKey.ColName + " = @" + tableObj.IdentKey.ColName;
             DbParam param = new DbParam("@" + tableObj.IdentKey.ColName, tableObj.IdentKey.DbType, tableObj.IdentKey.Size, id);
             DbParam[] pararry = { param };
@@ -241,7 +241,7 @@ namespace Data
         {
             T en = System.Activator.CreateInstance<T>();
             Type type = en.GetType();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             string sql = "Select * From " + tableObj.TableName + " Where " + unqKey + " = @" + unqKey;
             DbParam[] pararry = { param };
             DataTable daQ = conn.GetDataSet(sql, pararry).Tables[0];
@@ -268,7 +268,7 @@ namespace Data
         {
             T en = System.Activator.CreateInstance<T>();
             Type type = en.GetType();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             DataTable daQ = conn.GetDataSet(sql, paramList).Tables[0];
 
             for (int i = 0; i < daQ.Columns.Count; i++)
@@ -292,7 +292,7 @@ namespace Data
         {
             List<T> rst = new List<T>();
             T en = System.Activator.CreateInstance<T>();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             string sql = "Select * From " + tableObj.TableName;
             DataTable daQ = conn.GetDataSet(sql, new DbParam[0]).Tables[0];
             for (int x = 0; x < daQ.Rows.Count; x++)
@@ -322,7 +322,7 @@ namespace Data
         {
             List<T> rst = new List<T>();
             T en = System.Activator.CreateInstance<T>();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             string sql = "Select * From " + tableObj.TableName + " Where " + unqKey + " = @" + unqKey;
             DbParam[] pararry = { param };
             DataTable daQ = conn.GetDataSet(sql, pararry).Tables[0];
@@ -352,7 +352,7 @@ namespace Data
         {
             List<T> rst = new List<T>();
             T en = System.Activator.CreateInstance<T>();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
 
             DataTable daQ = conn.GetDataSet(sql, paramList).Tables[0];
 
@@ -382,7 +382,7 @@ namespace Data
         {
             T en = System.Activator.CreateInstance<T>();
             Type type = en.GetType();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             // Counts by a literal Id column rather than by IdentKey, so the table must have a
             // column named Id.
             string sql = "Select Count(Id) as _Rows From " + tableObj.TableName;
@@ -398,7 +398,7 @@ namespace Data
         {
             T en = System.Activator.CreateInstance<T>();
             Type type = en.GetType();
-            E_Base tableObj = (E_Base)(object)en as E_Base;
+            E_Base tableObj = (E_Base)(object)en;
             string sql = "Select Count(Id) as _Rows From " + tableObj.TableName+" Where "+key+" = @"+key;
             // Overwrites the caller's parameter name with a bare key, without "@". This changes
             // the caller's object.
