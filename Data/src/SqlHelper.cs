@@ -205,8 +205,8 @@ namespace Data
         }
 
         /// <summary>
-        /// Assumes at least one row. If no row matches, Rows[0] throws IndexOutOfRangeException
-        /// before any setter runs.
+        /// If no row matches, reading Rows[0] fails for each column and is logged, so a blank
+        /// entity (Id null) comes back.
         /// </summary>
         public virtual T GetById<T>(string id)
         {
