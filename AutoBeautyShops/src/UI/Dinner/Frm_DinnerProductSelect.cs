@@ -232,16 +232,8 @@ namespace AutoBeautyShops.UI.Dinner
             // read below; without it the last change may still sit only in the editing control.
             this.bC_DateGridView2.Dgv.EndEdit();
 
-            for (int i = 0; i < this.bC_DateGridView2.Dgv.Rows.Count; i++)
-            {
-                object rate = this.bC_DateGridView2.Dgv.Rows[i].Cells[this.col_DinnerValue.Name].Value;
-                decimal parsedRate;
-                if (rate != null && !decimal.TryParse(rate.ToString(), out parsedRate))
-                {
-                    MessageBox.Show("折扣率必须为数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-            }
+            if (!Frm_DinnerProductTreeSelect.ValuesAreNumbers(this.bC_DateGridView2.Dgv, this.col_DinnerValue.Name))
+                return;
 
             // A fresh list is built on every confirm. After cancel, or if the dialog is never
             // confirmed, DinnerItemList stays null.

@@ -525,16 +525,8 @@ namespace AutoBeautyShops.UI.Dinner
             // the one shown before editing.
             bC_DateGridView2.Dgv.EndEdit();
 
-            for (int i = 0; i < bC_DateGridView2.Dgv.Rows.Count; i++)
-            {
-                object rate = bC_DateGridView2.Dgv.Rows[i].Cells[col_DinnerValue.Name].Value;
-                decimal parsedRate;
-                if (rate != null && !decimal.TryParse(rate.ToString(), out parsedRate))
-                {
-                    MessageBox.Show("折扣率必须为数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-            }
+            if (!ValuesAreNumbers(bC_DateGridView2.Dgv, col_DinnerValue.Name))
+                return;
 
             // Each confirm builds a fresh list, replacing anything the caller assigned to
             // DinnerItemList.
@@ -575,6 +567,25 @@ namespace AutoBeautyShops.UI.Dinner
 
             this.DialogResult = DialogResult.OK;
             this.Close();
+        }
+
+        /// <summary>
+        /// Whether every value in the column is empty or a number; otherwise the user is told and
+        /// false comes back. The package pickers check their value column with it before confirming.
+        /// </summary>
+        internal static bool ValuesAreNumbers(DataGridView dgv, string colName)
+        {
+            for (int i = 0; i < dgv.Rows.Count; i++)
+            {
+                object rate = dgv.Rows[i].Cells[colName].Value;
+                decimal parsedRate;
+                if (rate != null && !decimal.TryParse(rate.ToString(), out parsedRate))
+                {
+                    MessageBox.Show("折扣率必须为数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
+                }
+            }
+            return true;
         }
 
         private void btn_Cancel_Click(object sender, EventArgs e)

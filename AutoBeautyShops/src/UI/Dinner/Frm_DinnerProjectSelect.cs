@@ -172,16 +172,8 @@ namespace AutoBeautyShops.UI.Dinner
             // old one.
             bC_DateGridView2.Dgv.EndEdit();
 
-            for (int i = 0; i < bC_DateGridView2.Dgv.Rows.Count; i++)
-            {
-                object rate = bC_DateGridView2.Dgv.Rows[i].Cells[col_DinnerValue.Name].Value;
-                decimal parsedRate;
-                if (rate != null && !decimal.TryParse(rate.ToString(), out parsedRate))
-                {
-                    MessageBox.Show("折扣率必须为数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-            }
+            if (!Frm_DinnerProductTreeSelect.ValuesAreNumbers(bC_DateGridView2.Dgv, col_DinnerValue.Name))
+                return;
             dinnerItemList = new List<E_DinnerItem>();
             for (int i = 0; i < bC_DateGridView2.Dgv.Rows.Count; i++)
             {
