@@ -170,6 +170,42 @@ namespace Tests
             Assert.NotNull(now.Find(c => c.Id == added.Id));
         }
 
+        // 修改套餐: 删除项 on the wash line, then a line added as the pickers add theirs, then 保存.
+        [Fact]
+        public void ALineDeletedInThePackageFormIsDroppedAndTheNextAddedOneSaved()
+        {
+            string washId;
+            E_Dinner dinner = AddPackage(out washId);
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (Frm_AddDinner form = new Frm_AddDinner { Id = dinner.Id })
+            {
+                form.Show();
+                Controls.DataGridView.VDataGridView dgv = ((BC_DateGridView)typeof(Frm_AddDinner).GetField("bC_DateGridView1", own).GetValue(form)).Dgv;
+                CustomerTests.Until(() => dgv.Rows.Count == 2);
+                foreach (DataGridViewRow row in dgv.Rows)
+                {
+                    row.Selected = row.Cells["Type"].Value.ToString() == "计次";
+                }
+                typeof(Frm_AddDinner).GetMethod("tsmi_Del_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+                DataTable dt = (DataTable)typeof(Frm_AddDinner).GetField("dt", own).GetValue(form);
+                DataRow dr = dt.Rows.Add();
+                dr["Id"] = Guid.NewGuid().ToString();
+                dr["Type"] = "折扣";
+                dr["ObjectId"] = "shampoo";
+                dr["Discount"] = 0.5m;
+                dr["LowestPrice"] = 0m;
+                dr["Times"] = 0;
+                dr["TimeLimitArea"] = 0;
+                dr["TimeLimit"] = 0;
+                dr["TimeLimitType"] = "无限制";
+                dr["Descr"] = "折扣";
+                typeof(Frm_AddDinner).GetMethod("btn_Update_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            List<string> now = b_DinnerItem.GetListByUnqkey("DinnerId", dinner.Id).ConvertAll(c => c.ObjectId);
+            now.Sort();
+            Assert.Equal(new[] { "shampoo", "wax" }, now);
+        }
+
         [Fact]
         public void DeletingAPackageRemovesItsItems()
         {

@@ -478,10 +478,11 @@ namespace AutoBeautyShops.UI.Dinner
         /// <param name="e">参数</param>
         private void tsmi_Del_Click(object sender, EventArgs e)
         {
-            // Only the first selected row is removed, even when several rows are selected.
+            // Only the first selected row is removed, even when several rows are selected, and from
+            // the bound dt (the grid follows; Mono's Rows.Remove on a bound grid leaves dt as it was).
             if (bC_DateGridView1.Dgv.SelectedRows.Count > 0)
             {
-                bC_DateGridView1.Dgv.Rows.Remove(bC_DateGridView1.Dgv.SelectedRows[0]);
+                ((DataRowView)bC_DateGridView1.Dgv.SelectedRows[0].DataBoundItem).Delete();
                 bC_DateGridView1.RefreshRowCountLable();
             }
         }
