@@ -9,6 +9,7 @@ using AutoBeautyShops.BuzControl;
 using AutoBeautyShops.UI;
 using AutoBeautyShops.UI.Admin;
 using AutoBeautyShops.UI.Setting.DataImport;
+using AutoBeautyShops.UI.Setting.Mark;
 using BLL;
 using Controls;
 using Controls.ComboBox;
@@ -151,6 +152,36 @@ namespace Tests
 
             b_ComboExt.Delete(e_Combo.Id);
             Assert.Empty(b_ComboExt.GetPayTypeExceptSpecal().Select("Value1 = '微信'"));
+        }
+
+        [Fact]
+        public void PointsRuleSavesTheAmountTypedAndKeepsItWhenTheNewOneIsNoNumber()
+        {
+            Frm_Main.GlobalConfigList = b_Config.GetListByUnqkey("IsGlobal", "是");
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (Form host = new Form())
+            {
+                Panel_Mark mark = new Panel_Mark();
+                host.Controls.Add(mark);
+                host.Show();
+                Control amount = (Control)typeof(Panel_Mark).GetField("tb_ConsumeToMark", own).GetValue(mark);
+                // 保存设置, with the message box it shows closed as a user does.
+                Action save = () =>
+                {
+                    Timer close = new Timer { Interval = 100 };
+                    close.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { close.Stop(); f.Close(); return; } };
+                    close.Start();
+                    typeof(Panel_Mark).GetMethod("vButton1_Click", own).Invoke(mark, new object[] { null, EventArgs.Empty });
+                    close.Dispose();
+                };
+                amount.Text = "10";
+                save();
+                Assert.Equal("10", b_Config.GetByUnqkey("Name", "ConsumeToMark").Value2);
+
+                amount.Text = "12.5";
+                save();
+                Assert.Equal("10", b_Config.GetByUnqkey("Name", "ConsumeToMark").Value2);
+            }
         }
 
         [Fact]

@@ -185,6 +185,7 @@ namespace Tests
             Assert.Equal(40, new B_StoreIO().GetById(paid.StoreIOId).AllPrice);
             E_Money cash = new B_Money().GetListByUnqkey("ObjectId", bill.Id).Find(m => m.Money == 20);
             Assert.Equal("现金", new Data.B_Account().GetById(cash.AccountId).Name);
+            Assert.Equal("现金", cash.PayType);
         }
 
         [Fact]

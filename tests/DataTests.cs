@@ -96,6 +96,7 @@ namespace Tests
             StoreBill("入库", "p1", 10, 2, new DateTime(2014, 2, 5));
             StoreBill("出库", "p1", 5, 2, new DateTime(2014, 2, 6));
             StoreBill("入库", "p2", 7, 1, new DateTime(2014, 2, 7));
+            StoreBill("入库", "p1", 100, 2, new DateTime(2014, 2, 8), "other-shop");
             B_Report b_Report = new B_Report();
             DateTime from = new DateTime(2014, 2, 1), to = new DateTime(2014, 2, 28);
 
@@ -117,10 +118,10 @@ namespace Tests
                 new E_ProductExt { ProductId = id }, new E_No { Id = "no" + id, Type = "Product" }, true);
         }
 
-        static void StoreBill(string type, string productId, decimal amount, decimal price, DateTime time)
+        static void StoreBill(string type, string productId, decimal amount, decimal price, DateTime time, string shopId = Shop)
         {
             string id = Guid.NewGuid().ToString();
-            new B_StoreIO().AddStoreBill(new E_StoreIO { Id = id, Type = type, AddTime = time, ShopId = Shop },
+            new B_StoreIO().AddStoreBill(new E_StoreIO { Id = id, Type = type, AddTime = time, ShopId = shopId },
                 new List<E_StoreIOItem> { new E_StoreIOItem { Id = id + "i", StoreIOId = id, ProductId = productId, Amount = amount, Price = price, Pos = "Store1" } },
                 new E_No { Id = id + "n", Type = "StoreIO" });
         }

@@ -266,8 +266,10 @@ namespace Tests
             Assert.Equal(200m, after.HaveValue);
             Assert.Equal(100m, after.OwedMoney);
 
-            // With the points rule off the sale gives no points.
-            Sell(dinner, member, "否");
+            // With the points rule off the sale gives no points, and deleting it takes none back.
+            E_DinnerSale unpointed = Sell(dinner, member, "否");
+            Assert.Equal(100m, b_Member.GetById(member.Id).Mark);
+            b_DinnerSale.DeleteDinnerSale(unpointed.Id);
             Assert.Equal(100m, b_Member.GetById(member.Id).Mark);
         }
 

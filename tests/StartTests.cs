@@ -1,5 +1,8 @@
+using System.Reflection;
+using System.Windows.Forms;
 using AutoBeautyShops;
 using AutoBeautyShops.UI;
+using AutoBeautyShops.UI.Setting;
 using Xunit;
 
 namespace Tests
@@ -41,6 +44,16 @@ namespace Tests
             Assert.True(new Frm_Login().Login(HeadShop, FirstAdmin, "123456"));
             Assert.True(SysPowerManager.IsHavePower(SysPowerManager.查看报表));
             Assert.False(SysPowerManager.IsHavePower(SysPowerManager.查看开单信息));
+
+            // The settings pages opened for him leave the shop page, which he may not manage, unbuilt.
+            using (Form host = new Form())
+            {
+                Panel_Setting setting = new Panel_Setting();
+                host.Controls.Add(setting);
+                host.Show();
+                Assert.Null(typeof(Panel_Setting).GetField("panel_Shop", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setting));
+                Assert.NotNull(typeof(Panel_Setting).GetField("panel_Buz", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setting));
+            }
         }
     }
 }

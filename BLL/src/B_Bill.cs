@@ -307,9 +307,8 @@ namespace BLL
                     e_Money.Money = e_Bill.CashPay;
                     e_Money.TreeId = treeId;
                     e_Money.AccountId = sqlh.GetByUnq<E_Account>("Name", new DbParam("Name", DbType.AnsiString, 200, "现金")).Id;//现金账户
-                    // PayType here still holds only the methods appended so far, so the money row
-                    // records a partial list.
-                    e_Money.PayType = e_Bill.PayType;
+                    // Each money row records its own method.
+                    e_Money.PayType = "现金";
                     e_Money.AddTime = e_Bill.PayTime;
                     e_Money.AdminId = e_Bill.AdminId;
                     e_Money.ShopId = e_Bill.ShopId;
@@ -331,7 +330,7 @@ namespace BLL
                     // Bank income goes to the account chosen on the bill, while cash always goes
                     // to the account named "现金".
                     e_Money.AccountId = e_Bill.BankAccountId;
-                    e_Money.PayType = e_Bill.PayType;
+                    e_Money.PayType = "银行卡";
                     e_Money.AddTime = e_Bill.PayTime;
                     e_Money.AdminId = e_Bill.AdminId;
                     e_Money.ShopId = e_Bill.ShopId;

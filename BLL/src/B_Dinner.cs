@@ -92,7 +92,7 @@ namespace BLL
         /// Same numbered-parameter scheme as in B_Money: TreeId0, TreeId1, ..., with spaces and
         /// single quotes trimmed.
         /// </summary>
-        private static string BuildInParams(string ids, List<DbParam> listDbParam)
+        internal static string BuildInParams(string ids, List<DbParam> listDbParam)
         {
             List<string> names = new List<string>();
             foreach (string id in ids.Split(','))

@@ -30,7 +30,10 @@ namespace BLL
 
                 // The sale row is inserted before the money entries because each entry points back
                 // to it through ObjectId, and DeleteDinnerSale later removes the entries by that
-                // id.
+                // id. It keeps only points that are granted below, as DeleteDinnerSale takes
+                // PayMark back.
+                if (e_ConfigConsumeDinnerToMark.Value1 != "是")
+                    e_DinnerSale.PayMark = 0;
                 sqlh.Add(e_DinnerSale);
                 foreach (E_DinnerSaleItem e_DinnerSaleItem in e_DinnerSaleItemList)
                 {
@@ -89,7 +92,6 @@ namespace BLL
                 }
 
                 // Points are granted only when the shop config flag reads exactly "是".
-                // DeleteDinnerSale subtracts PayMark without checking that flag.
                 if (e_DinnerSale.PayMark > 0 && e_ConfigConsumeDinnerToMark.Value1 == "是")
                 {
                     string sql1 = "Update [T_Member] Set Mark = Mark + @PayMark Where Id = @MemberId";

@@ -171,8 +171,8 @@ namespace BLL
         public DataTable GetProjectList(string ids,string shopId,string search) {
             sqlh.BeginTran();
             List<DbParam> param = new List<DbParam>();
+            string sql = @"Select a.*,c.*,b.Name as TreeName from [T_Product] a,[T_Tree] b,[T_ProductExt] c Where a.TreeId = b.Id And a.IsProject = '是' And a.Id = c.ProductId And a.TreeId in (" + B_Dinner.BuildInParams(ids, param) + ") And c.ShopId = @ShopId";
             param.Add(new DbParam("ShopId", DbType.String, 200, shopId));
-            string sql = @"Select a.*,c.*,b.Name as TreeName from [T_Product] a,[T_Tree] b,[T_ProductExt] c Where a.TreeId = b.Id And a.IsProject = '是' And a.Id = c.ProductId And a.TreeId in (" + ids + ") And c.ShopId = @ShopId";
             if (search != "")
             {
                 sql += @" And (a.Name Like @Search Or a.ShortName Like @Search)";
@@ -185,8 +185,8 @@ namespace BLL
         public DataTable GetProductList(string ids, string shopId, string search,string providerId)
         {
             sqlh.BeginTran();
-            string sql = @"Select a.*,c.*,b.Name as TreeName from [T_Product] a,[T_Tree] b,[T_ProductExt] c Where a.TreeId = b.Id And a.IsProject = '否' And a.Id = c.ProductId And a.TreeId in (" + ids + ") And c.ShopId = @ShopId";
             List<DbParam> pms = new List<DbParam>();
+            string sql = @"Select a.*,c.*,b.Name as TreeName from [T_Product] a,[T_Tree] b,[T_ProductExt] c Where a.TreeId = b.Id And a.IsProject = '否' And a.Id = c.ProductId And a.TreeId in (" + B_Dinner.BuildInParams(ids, pms) + ") And c.ShopId = @ShopId";
             pms.Add(new DbParam("ShopId", DbType.String, 200, shopId));
             if (search != "")
             {

@@ -11,8 +11,8 @@ namespace BLL
     {
         public DataTable GetProviderList(string ids,string shopId,string search) {
             sqlh.BeginTran();
-            string sql = @"Select a.*,b.Name as TreeName,c.Name as ShopName from [T_Provider] a,[T_Tree] b,[T_Shop] c Where a.TreeId = b.Id And a.TreeId in (" + ids + ") And a.ShopId = c.Id";
             List<DbParam> pms = new List<DbParam>();
+            string sql = @"Select a.*,b.Name as TreeName,c.Name as ShopName from [T_Provider] a,[T_Tree] b,[T_Shop] c Where a.TreeId = b.Id And a.TreeId in (" + B_Dinner.BuildInParams(ids, pms) + ") And a.ShopId = c.Id";
             if (shopId != string.Empty)
             {
                 sql += " And a.ShopId = @ShopId";
@@ -32,6 +32,7 @@ namespace BLL
         public DataTable GetProviderPayList(DateTime from,DateTime to,string shopId,string ids,string search) {
             sqlh.BeginTran();
             List<DbParam> pms = new List<DbParam>();
+            List<DbParam> treeIdParams = new List<DbParam>();
             string sql = string.Empty;
             if (Data.BaseConn.DataBase == "Access")
             {
@@ -60,7 +61,7 @@ namespace BLL
                 Sum(NeedPay) - Sum(RealPay) - Sum(FavorMoney) as _Out_AllOwed,
                 BuzUserId
                 from [T_StoreIO] Where AddTime >= @From2 And AddTime <= @To2 And ShopId = @ShopId2 And ( buzType = '向供应商退货' Or BuzType = '调拨调出' )
-                Group BY BuzUserId ) as t2 on t1.Id = t2.BuzUserId ) as t1 Where t1.TreeId in (" + ids + ")";
+                Group BY BuzUserId ) as t2 on t1.Id = t2.BuzUserId ) as t1 Where t1.TreeId in (" + B_Dinner.BuildInParams(ids, treeIdParams) + ")";
             }
             else if (Data.BaseConn.DataBase == "SqlServer") {
                 sql = @"Select * from (Select Id,Name,
@@ -88,7 +89,7 @@ namespace BLL
                 Sum(NeedPay) - Sum(RealPay) - Sum(FavorMoney) as _Out_AllOwed,
                 BuzUserId
                 from [T_StoreIO] Where AddTime >= @From2 And AddTime <= @To2 And ShopId = @ShopId2 And ( buzType = '向供应商退货' Or BuzType = '调拨调出' )
-                Group BY BuzUserId ) as t2 on t1.Id = t2.BuzUserId ) as t1 Where t1.TreeId in (" + ids + ")";
+                Group BY BuzUserId ) as t2 on t1.Id = t2.BuzUserId ) as t1 Where t1.TreeId in (" + B_Dinner.BuildInParams(ids, treeIdParams) + ")";
             }
             pms.Add(new DbParam("From1", DbType.DateTime, 32, from));
             pms.Add(new DbParam("To1", DbType.DateTime, 32, to));
@@ -96,6 +97,7 @@ namespace BLL
             pms.Add(new DbParam("From2", DbType.DateTime, 32, from));
             pms.Add(new DbParam("To2", DbType.DateTime, 32, to));
             pms.Add(new DbParam("ShopId2", DbType.String, 200, shopId));
+            pms.AddRange(treeIdParams);
             if (search != "") {
                 sql += " And t1.Name Like @Search";
                 pms.Add(new DbParam("Search", DbType.String, 200, "%"+search+"%"));

@@ -461,6 +461,11 @@ namespace BLL
             sqlh.BeginTran();
             List<DbParam> pars = new List<DbParam>();
             pars.Add(new DbParam("From", DbType.DateTime, 32, from));
+            // With a shop chosen, the sums count only that shop's documents. Its parameter comes
+            // between From and To, as it is first used there.
+            string shopFilter = shopId != "" ? " and c.ShopId=@StoreShopId" : "";
+            if (shopId != "")
+                pars.Add(new DbParam("StoreShopId", DbType.String, 200, shopId));
             pars.Add(new DbParam("To", DbType.DateTime, 32, to));
 
             // This query uses Access-only syntax (iif, isnull and derived tables written as
@@ -481,22 +486,22 @@ namespace BLL
 
             LEFT JOIN [select d.ProductId as productId,sum(d.Amount) as amountInSumarizeBeforeDate,sum(d.Amount*d.Price) as priceInSumarizeBeforeDate
             from  T_StoreIO c,T_StoreIOItem d 
-            where c.Type='入库' and c.AddTime<@From and c.Id=d.StoreIOId 
+            where c.Type='入库' and c.AddTime<@From and c.Id=d.StoreIOId" + shopFilter + @"
             group by d.ProductId ]. AS t1 ON t5.Id=t1.productId) 
 
             LEFT JOIN [select d.ProductId as productId,sum(d.Amount) as amountOutSumarizeBeforeDate,sum(d.Amount*d.Price) as priceOutSumarizeBeforeDate
             from   T_StoreIO c,T_StoreIOItem d 
-            where c.Type='出库' and c.AddTime<@From and c.Id=d.StoreIOId 
+            where c.Type='出库' and c.AddTime<@From and c.Id=d.StoreIOId" + shopFilter + @"
             group by d.ProductId ]. AS t2 ON t5.Id=t2.productId) 
 
             LEFT JOIN [select d.ProductId as productId,sum(d.Amount) as amountInSumarizeDuringDate,sum(d.Amount*d.Price) as priceInSumarizeDuringDate
             from  T_StoreIO c,T_StoreIOItem d
-            where c.Type='入库' and c.AddTime>=@From and c.AddTime<=@To and c.Id=d.StoreIOId 
+            where c.Type='入库' and c.AddTime>=@From and c.AddTime<=@To and c.Id=d.StoreIOId" + shopFilter + @"
             group by d.ProductId ]. AS t3 ON t5.Id=t3.productId) 
 
             LEFT JOIN [select d.ProductId as productId,sum(d.Amount) as amountOutSumarizeDuringDate,sum(d.Amount*d.Price) as priceOutSumarizeDuringDate
             from  T_StoreIO c,T_StoreIOItem d
-            where c.Type='出库' and c.AddTime>=@From and c.AddTime<=@To and c.Id=d.StoreIOId 
+            where c.Type='出库' and c.AddTime>=@From and c.AddTime<=@To and c.Id=d.StoreIOId" + shopFilter + @"
             group by d.ProductId ]. AS t4 ON t5.Id=t4.productId  )
 
              Left join  (select distinct c.ShopId as shopId,d.ProductId as productId            

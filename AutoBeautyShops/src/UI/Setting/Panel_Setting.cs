@@ -121,9 +121,6 @@ namespace AutoBeautyShops.UI.Setting
         {
             vTreeView1.ExpandAll();                     //展开所有节点
 
-            // Setting SelectedNode raises AfterSelect, so the page for the top node is built here,
-            // before the permission checks below run.
-            vTreeView1.SelectedNode = vTreeView1.TopNode;  //菜单-默认选中第一项
 
 
 
@@ -135,8 +132,7 @@ namespace AutoBeautyShops.UI.Setting
             // removed only once.
             vTreeView1.Nodes["node_Update"].Remove();
 
-            // Permission checks only hide menu entries; a page that was already built stays in
-            // panel_Content.
+            // Permission checks only hide menu entries, so they run before any page is built.
             if (!SysPowerManager.IsHavePower(SysPowerManager.店面管理))
             {
                 vTreeView1.Nodes["node_Shop"].Remove();
@@ -161,7 +157,9 @@ namespace AutoBeautyShops.UI.Setting
                 vTreeView1.Nodes["node_DataImport"].Remove();
             }
 
-            
+            // Setting SelectedNode raises AfterSelect, so the page for the top node left is built
+            // here.
+            vTreeView1.SelectedNode = vTreeView1.TopNode;  //菜单-默认选中第一项
         }
     }
 }

@@ -114,30 +114,31 @@ namespace AutoBeautyShops.UI.Setting.Mark
             b_Config.Update(e_ConfigHaveDinnerMemberConsumeToMark);
         }
         /// <summary>
-        /// Saves only the two text fields and always reports success, even when a value fell back
-        /// to "0".
+        /// Saves only the two text fields; a value that does not parse is not saved.
         /// </summary>
         private void vButton1_Click(object sender, EventArgs e)
         {
             try
             {
                 // Only whole numbers are kept. Text such as "12.5", an empty box or a value
-                // outside the Int32 range throws here and is stored as "0".
+                // outside the Int32 range throws here, and nothing is saved.
                 e_ConfigConsumeToMark.Value2 = Convert.ToInt32(tb_ConsumeToMark.Text).ToString();
             }
             catch
             {
-                e_ConfigConsumeToMark.Value2 = "0";
+                MessageBox.Show("请输入正确的数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             try
             {
                 // Decimal text is allowed, so "1.50" is stored as "1.50". Text that does not parse
-                // is stored as "0".
+                // is not saved.
                 e_ConfigMarkToCash.Value1 = Convert.ToDecimal(tb_MarkToCash.Text).ToString();
             }
             catch
             {
-                e_ConfigMarkToCash.Value1 = "0";
+                MessageBox.Show("请输入正确的数字", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             // This writes the whole ConsumeToMark entry, so the current on/off switch in Value1 is
             // saved again along with the amount.
